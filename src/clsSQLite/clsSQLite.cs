@@ -11,7 +11,6 @@ using System.Data.SQLite;
 using Telerik.WinControls;
 
 using clsCommon;
-using clsDesignUI;
 using clsGlobal;
 using clsLang;
 using clsLog;
@@ -109,6 +108,30 @@ namespace clsSQLite
         }
 
 
+
+        /// <summary>
+        /// Creates secudoc.db3 from the schema that ships with the program (secudoc.sql) when the
+        /// file is missing. Leaves no connection open.
+        /// </summary>
+        public bool CreateDBIfNotExist()
+        {
+            string szDBFile = clsGlobal.clsGlobal.g_ProgramDataProdFolder + @"\secudoc.db3";
+            if (System.IO.File.Exists(szDBFile))
+                return true;
+
+            System.IO.Directory.CreateDirectory(clsGlobal.clsGlobal.g_ProgramDataProdFolder);
+            SQLiteConnection locConn = SQL_Connect(sql_szConn);
+            if (locConn == null)
+                return false;
+
+            using (System.IO.Stream stream = typeof(clsSQLite).Assembly.GetManifestResourceStream("secudoc.sql"))
+            using (System.IO.StreamReader reader = new System.IO.StreamReader(stream))
+            using (SQLiteCommand cmd = new SQLiteCommand(reader.ReadToEnd(), locConn))
+            {
+                cmd.ExecuteNonQuery();
+            }
+            return SQL_Close(locConn);
+        }
 
         public bool SQL_Close()
         {
