@@ -9,7 +9,6 @@ using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls.UI.Menu;
 using Telerik.WinControls;
 using Telerik.WinControls.UI.Localization;
-using Ionic.Zip;
 using Microsoft.Win32;
 using Telerik.WinControls.Data;
 

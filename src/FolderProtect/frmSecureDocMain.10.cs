@@ -21,57 +21,8 @@ namespace FolderProtect
 {
     public partial class frmSecureDocMain : Telerik.WinControls.UI.RadForm, IMySecureDOCCloseInterface
     {
-        private System.Windows.Forms.Panel panMain;
-        private Telerik.WinControls.UI.RadGridView gridViewLog;
-        private System.Windows.Forms.Panel panUser;
-        private Telerik.WinControls.UI.RadGridView gridViewLogUser;
-        private Telerik.WinControls.UI.RadGridView gridViewLogUser_Document;
-        private Telerik.WinControls.UI.RadMenuItem cmdViewByDocument;
-        private Telerik.WinControls.UI.RadMenuItem cmdViewByUser;
-        private Telerik.WinControls.UI.RadMenuItem cmdDeleteByDocument;
-        private Telerik.WinControls.UI.RadMenuItem cmdDeleteByUser;
-        private System.Windows.Forms.Panel panModify;
-        private Telerik.WinControls.UI.RadTextBox txtReceiveEMail_Modify;
-        private Telerik.WinControls.UI.RadSpinEditor intMaximumPrint_Modify;
-        private Telerik.WinControls.UI.RadCheckBox chkDenyClipCopy_Modify;
-        private Telerik.WinControls.UI.RadCheckBox chkIsReceiveLog_Modify;
-        private Telerik.WinControls.UI.RadCheckBox chkDenyPrint_Modify;
-        private Telerik.WinControls.UI.RadCheckBox chkMaximumPrint_Modify;
-        private Telerik.WinControls.UI.RadCheckBox chkExpireDate_Modify;
-        private Telerik.WinControls.UI.RadDateTimePicker txtDate_Modify;
-        private Telerik.WinControls.UI.RadCheckBox chkExpireCount_Modify;
-        private Telerik.WinControls.UI.RadSpinEditor intExpireCount_Modify;
-        private Telerik.WinControls.UI.RadButton cmdViewPDF01;
-        private Telerik.WinControls.UI.RadButton cmdViewPDF02;
-        private Telerik.WinControls.UI.RadLabel lblEMail_Modify;
-        private Telerik.WinControls.UI.RadLabel lblFile_Modify;
-        private Telerik.WinControls.UI.RadLabel lblTitle_Modify;
-        private Telerik.WinControls.UI.RadLabel lblRecipient_Title_Document;
-        private Telerik.WinControls.UI.RadLabel lblFile_History;
-        private Telerik.WinControls.UI.RadLabel lblTitle_History;
-        private Telerik.WinControls.UI.RadLabel lblFileID_History;
-        private Telerik.WinControls.UI.RadLabel lblFileID_Modify;
-        private Telerik.WinControls.UI.RadButton cmdCancel_Modify;
-        private Telerik.WinControls.UI.RadSpinEditor intWrongPassword_Modify;
-        private Telerik.WinControls.UI.RadCheckBox chkWrongPassword_Modify;
-        private Telerik.WinControls.UI.RadLabel lblAlias_Title_Document;
-        private Telerik.WinControls.UI.RadLabel lblMenu01_Modify;
-        private Telerik.WinControls.UI.RadLabel lblMenu00_Modify;
-        private System.Windows.Forms.PictureBox picMenuMark_Modify;
-        private System.Windows.Forms.Panel pan01_Modify;
-        private System.Windows.Forms.Panel pan00_Modify;
-        private Telerik.WinControls.UI.RadButton cmdPrev_Modify;
-        private Telerik.WinControls.UI.RadButton cmdNext_Modify;
-        private Telerik.WinControls.UI.RadGridView gridRecipient_Modify;
 
 
-        /// <summary>
-        /// The current page of the permission editor, 0 or 1, as handled by ShowPanel_Modify.
-        /// </summary>
-        private int curModifyIndex;
-        private clsCommon.main refCommon = new clsCommon.main();
-        private clsLog.main refLog = new clsLog.main();
-        private string szFolderForPDF = "";
 
 
         

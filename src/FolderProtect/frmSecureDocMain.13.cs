@@ -4,16 +4,12 @@ using System.Windows.Forms;
 using clsLang;
 using clsLog;
 using System.Security.Cryptography;
-using clsACProtect;
 using clsCommon;
 using System.ServiceProcess;
 using System.Data.SQLite;
 using System.Data;
-using ZipUtil;
-using clsRecover;
 using System.Drawing;
 using Telerik.WinControls.UI;
-using ACPUsbDll;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Telerik.WinControls;
 using clsCommon;
-using clsDecryptPDF;
 using FolderProtect.Properties;
 using Telerik.WinControls.Layouts;
 using Newtonsoft.Json.Linq;
@@ -14,7 +13,7 @@ using clsLang;
 
 namespace FolderProtect
 {
-	public partial class frmSecureDocMain : Telerik.WinControls.UI.RadForm,clsGlobal.IMySecureDOCCloseInterface
+	public partial class frmSecureDocMain : Telerik.WinControls.UI.RadForm,IMySecureDOCCloseInterface
 	{
 
 

@@ -13,9 +13,6 @@ namespace FolderProtect
         /// </summary>
         private System.ComponentModel.IContainer components;
         private Telerik.WinControls.UI.RadPageView mainPage;
-        private Telerik.WinControls.UI.RadPageViewPage mainPage_Create;
-        private Telerik.WinControls.UI.RadPageViewPage mainPage_ViewLog;
-        private Telerik.WinControls.UI.RadPageViewPage mainPage_Exit;
         private Telerik.WinControls.UI.RadButton cmdClose;
         private System.Windows.Forms.Panel panMain;
         private System.Windows.Forms.Panel panCreate;
@@ -189,7 +186,6 @@ namespace FolderProtect
         private Telerik.WinControls.UI.RadButton cmdToHome02;
         private Telerik.WinControls.UI.RadButton cmdToHome03;
         private Telerik.WinControls.UI.RadButton cmdToHome04;
-        private Telerik.WinControls.UI.RadPageViewPage mainPage_ChangePassword;
         private Telerik.WinControls.UI.RadButton cmdChangePassword;
         private Telerik.WinControls.UI.RadTextBox txtCurPassword;
         private Telerik.WinControls.UI.RadTextBox txtPassword;
@@ -258,7 +254,6 @@ namespace FolderProtect
         private Telerik.WinControls.UI.RadLabel lblPassword;
         private Telerik.WinControls.UI.RadLabel lblCurPassword;
         private Telerik.WinControls.UI.RadLabel lblChangePassword;
-        private Telerik.WinControls.UI.RadPageViewPage mainPage_Option;
         private Telerik.WinControls.UI.RadLabel radLabel1;
         private Telerik.WinControls.UI.RadDropDownList cboLanguage;
         private Telerik.WinControls.UI.RadLabel lblQuitApplication;
@@ -286,7 +281,6 @@ namespace FolderProtect
         private Telerik.WinControls.UI.RadLabel lblFileID_History;
         private Telerik.WinControls.UI.RadLabel lblFileID_Modify;
         private Telerik.WinControls.UI.RadLabel lblFileID_Main_Detail;
-        private System.Windows.Forms.Panel panLog_Top;
         private System.Windows.Forms.Panel panel5;
         private Telerik.WinControls.UI.RadLabel lblCreate;
         private System.Windows.Forms.Panel panUser_Bottom;
@@ -301,13 +295,11 @@ namespace FolderProtect
         /// controls directly but also block the form while they run.
         /// </summary>
         private System.Windows.Forms.Timer tmrVersionUp;
-        private Telerik.WinControls.UI.RadPageViewPage mainPage_Purchase;
         private Telerik.WinControls.UI.RadLabel lblProductType;
         private Telerik.WinControls.UI.RadLabel lblProductType_c;
         private Telerik.WinControls.UI.RadLabel lblSerialNo_c;
         private Telerik.WinControls.UI.RadButton cmdPurchase;
         private Telerik.WinControls.UI.RadLabel lblPurchase;
-        private Telerik.WinControls.UI.RadPageViewPage mainPage_Intro;
         private Telerik.WinControls.UI.RadPdfViewer pdfIntro;
         private Telerik.WinControls.UI.RadLabel lblIsCreate;
         private System.Windows.Forms.Timer tmrCheckRegisterUntilSuccess;

@@ -14,8 +14,11 @@ namespace clsLang
         public static string msg_change_chg_password = "New password";
         public static string msg_change_cur_password = "Current password";
         public static string msg_change_email_title = "Change e-mail";
+        public static string msg_change_input_password = "Please enter the new password.";
+        public static string msg_change_not_match_password = "The new password and its confirmation do not match.";
         public static string msg_change_password_title = "Change password";
         public static string msg_change_save_to_server = "Save the password to the server";
+        public static string msg_change_wrong_cur_password = "The current password is wrong.";
         public static string msg_close = "Close";
         public static string msg_com_error_01 = "An error occurred: {0}";
         public static string msg_company_name = "Company";
@@ -23,6 +26,7 @@ namespace clsLang
         public static string msg_copy_to_clipboard = "Copy to clipboard";
         public static string msg_create = "Create";
         public static string msg_db_error = "The database could not be opened.";
+        public static string msg_disallow_character = "These characters are not allowed: {0}";
         public static string msg_doc_alias = "Alias";
         public static string msg_doc_available_count = "Available count";
         public static string msg_doc_available_extension = "Supported file types";
@@ -137,6 +141,7 @@ namespace clsLang
         public static string msg_file = "File";
         public static string msg_file_inquiry = "Find";
         public static string msg_file_is_not_exist = "The file does not exist.";
+        public static string msg_file_path_too_long = "The file path is too long.\n{0}";
         public static string msg_input_email_correctly = "Please enter a valid e-mail address.";
         public static string msg_input_expire_date = "Please enter a later expiry date.";
         public static string msg_introduce = "Introduction";
@@ -144,6 +149,7 @@ namespace clsLang
         public static string msg_licensekey_forgot = "Forgot the license key?";
         public static string msg_licensekey_information = "License key information";
         public static string msg_licensekey_latest = "Latest license key";
+        public static string msg_licensekey_not_found = "No license key is registered for this serial number.";
         public static string msg_loc_city = "City";
         public static string msg_loc_country = "Country";
         public static string msg_loc_latitude = "Latitude";
@@ -197,9 +203,10 @@ namespace clsLang
         public static string msg_os_type = "OS";
         public static string msg_page_change_email_and_password = "E-mail and password";
         public static string msg_page_option = "Options";
-        public static string msg_page_view_log = "View log / change policy";
+        public static string msg_page_view_log = "View log";
         public static string msg_password = "Password";
         public static string msg_password_update = "Update password";
+        public static string msg_please_wait = "Please wait...";
         public static string msg_prev = "Previous";
         public static string msg_product_information = "Product information";
         public static string msg_product_securedoc = "Secure Document";
@@ -227,11 +234,12 @@ namespace clsLang
         public static string msg_short_additem = "Add";
         public static string msg_short_deleteitem = "Delete";
         public static string msg_start_print_spooler = "Please start the print spooler service.";
-        public static string msg_status_close = "Closed";
+        public static string msg_status_close = "Do you want to close the program?";
         public static string msg_times = "times";
         public static string msg_unlimited_license = "Unlimited";
         public static string msg_usb_please_purchase = "No documents remain. Please purchase more.";
         public static string msg_vds_close = "Close";
+        public static string msg_version_new = "A new version ({0}) is available. This version is {1}.";
         public static string msg_version_no = "Version";
         public static string msg_visit_page = "Visit the home page";
     }

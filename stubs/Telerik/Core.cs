@@ -134,3 +134,11 @@ namespace Telerik.WinControls.UI
     }
     public delegate void StateChangedEventHandler(object sender, StateChangedEventArgs args);
 }
+
+// Namespaces the program imports without using a type from them.
+namespace Telerik.WinControls.Layouts { internal class NamespaceMarker { } }
+namespace Telerik.WinControls.Data { internal class NamespaceMarker { } }
+namespace Telerik.WinControls.UI.Docking { internal class NamespaceMarker { } }
+namespace Telerik.WinControls.UI.Export { internal class NamespaceMarker { } }
+namespace Telerik.WinControls.UI.Menu { internal class NamespaceMarker { } }
+namespace Telerik.WinControls.UI.Localization { internal class NamespaceMarker { } }

@@ -50,6 +50,8 @@ namespace Telerik.WinControls.UI
         public string ThemeName { get; set; }
         public string NullText { get; set; }
         public bool ShowClearButton { get; set; }
+        // A text box cannot be transparent: Transparent gives the default colour.
+        public override Color BackColor { get => base.BackColor; set => base.BackColor = value.A < 255 ? Color.Empty : value; }
         public RadTextBoxElement TextBoxElement { get; } = new RadTextBoxElement();
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
@@ -130,7 +132,11 @@ namespace Telerik.WinControls.UI
         public bool ReadOnly { get => !AutoCheck; set => AutoCheck = !value; }
         public ToggleState ToggleState { get => (ToggleState)CheckState; set => CheckState = (CheckState)value; }
         public event StateChangedEventHandler ToggleStateChanged;
-        protected override void OnCheckStateChanged(EventArgs e) { base.OnCheckStateChanged(e); ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(ToggleState)); }
+        ToggleState last;
+        // Mono's Checked setter raises only CheckedChanged, its CheckState setter CheckStateChanged: both lead here once.
+        void Raise() { if (last == ToggleState) return; last = ToggleState; ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(last)); }
+        protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); Raise(); }
+        protected override void OnCheckStateChanged(EventArgs e) { base.OnCheckStateChanged(e); Raise(); }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
     }
@@ -158,7 +164,7 @@ namespace Telerik.WinControls.UI
         public string ThemeName { get; set; }
         public new DateTimePickerFormat Format { get => format; set { format = value; if (!isNull) base.Format = value; } }
         public new DateTime Value { get => base.Value; set { Unblank(); base.Value = value; } }
-        public override string Text { get => isNull ? "" : base.Text; set => base.Text = value; }
+        public override string Text { get => isNull ? "" : base.Text; set { if (DateTime.TryParse(value, out var d) && d >= MinDate && d <= MaxDate) Value = d; } }
         public void SetToNullValue() { isNull = true; CustomFormat = " "; base.Format = DateTimePickerFormat.Custom; }
         void Unblank() { isNull = false; base.Format = format; }
         protected override void OnValueChanged(EventArgs e) { Unblank(); base.OnValueChanged(e); }

@@ -5,6 +5,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -180,7 +181,7 @@ namespace Telerik.WinControls.UI
     }
     public delegate void PrintCellPaintEventHandler(object sender, PrintCellPaintEventArgs e);
 
-    public class GridViewTemplate
+    public class GridViewTemplate : ISupportInitialize
     {
         readonly RadGridView g;
         internal GridViewTemplate(RadGridView grid) { g = grid; }
@@ -194,6 +195,8 @@ namespace Telerik.WinControls.UI
         public bool AllowRowHeaderContextMenu { get; set; }
         public bool ShowGroupedColumns { get; set; }
         public TableViewDefinition ViewDefinition { get; set; }
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
     }
 
     public class GridTableElement : RadElement
@@ -221,7 +224,7 @@ namespace Telerik.WinControls.UI
             RootElement.ElementTree = new ComponentThemableElementTree(this, p =>
             {
                 var h = HitTest(p.X, p.Y);
-                return h.Type == DataGridViewHitTestType.Cell && base.Rows[h.RowIndex].Tag is GridViewRowInfo r ? Cell<GridDataCellElement>(r, h.ColumnIndex) : null;
+                return h.Type == DataGridViewHitTestType.Cell && BaseRows[h.RowIndex].Tag is GridViewRowInfo r ? Cell<GridDataCellElement>(r, h.ColumnIndex) : null;
             });
         }
         internal DataGridViewRowCollection BaseRows => base.Rows;
@@ -238,11 +241,11 @@ namespace Telerik.WinControls.UI
             get => base.CurrentRow?.Tag as GridViewRowInfo;
             set
             {
-                var c = base.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+                var c = base.Columns.Cast<DataGridViewColumn>().Where(k => k.Visible).OrderBy(k => k.DisplayIndex).FirstOrDefault();
                 CurrentCell = value == null || c == null ? null : value.R.Cells[c.Index];
             }
         }
-        public bool AllowColumnReorder { get => AllowUserToReorderColumns; set => AllowUserToReorderColumns = value; }
+        public bool AllowColumnReorder { get => AllowUserToOrderColumns; set => AllowUserToOrderColumns = value; }
         public bool AllowDeleteRow { get; set; }
         public bool ShowGroupPanel { get; set; }
         public bool ShowNoDataText { get; set; }
