@@ -17,6 +17,14 @@ namespace FolderProtect
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
+            if (Setup() == false)
+                return;
+            Application.Run(new frmSecureDocMain());
+            new clsSQLite.clsSQLite().SQL_Close();
+        }
+
+        internal static bool Setup()
+        {
             Directory.CreateDirectory(clsGlobal.clsGlobal.g_ProgramDataProdFolder);
 
             clsSQLite.clsSQLite refSQL = new clsSQLite.clsSQLite();
@@ -24,10 +32,10 @@ namespace FolderProtect
             if (refSQL.CreateDBIfNotExist() == false)
             {
                 refCommon.ShowMyMessageBox(null, clsLang.clsLang.msg_db_error, MessageBoxButtons.OK, clsCommon.main.MessageType.Error);
-                return;
+                return false;
             }
             if (refSQL.SQL_Connect(true) == false)
-                return;
+                return false;
 
             // A new installation gets its serial number once: four groups of five letters and digits.
             if (refCommon.LoadProdInfo() == false)
@@ -42,9 +50,7 @@ namespace FolderProtect
             refSQL.GetPassword(ref szPassword);     // sets g_IsSavePasswordToServer
 
             new clsLang.clsLang().LoadSavedLanguage();
-
-            Application.Run(new frmSecureDocMain());
-            refSQL.SQL_Close();
+            return true;
         }
     }
 }

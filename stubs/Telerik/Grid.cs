@@ -255,7 +255,7 @@ namespace Telerik.WinControls.UI
         public new event CellFormattingEventHandler CellFormatting;
         public event CellFormattingEventHandler ViewCellFormatting;
         public new event GridViewCellEventHandler CellDoubleClick;
-        public event PrintCellPaintEventHandler PrintCellPaint;
+        public event PrintCellPaintEventHandler PrintCellPaint { add { } remove { } } // raised only when printing, which this grid does not do
 
         T Cell<T>(GridViewRowInfo r, int col) where T : GridCellElement, new() =>
             new T { RowInfo = r, RowIndex = r.Index, ColumnIndex = col, ColumnInfo = col >= 0 ? Columns[col] : null };

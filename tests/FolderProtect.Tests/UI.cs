@@ -19,23 +19,42 @@ namespace FolderProtect.Tests
         /// <summary>Each box is answered with the first of these its buttons offer, else its first button.</summary>
         public static DialogResult[] Answers = { DialogResult.OK, DialogResult.Yes };
 
+        private static readonly System.Collections.Concurrent.BlockingCollection<Action> work = new System.Collections.Concurrent.BlockingCollection<Action>();
+
+        /// <summary>
+        /// Runs the action on the one UI thread that all tests share (Mono's Windows Forms keeps
+        /// working only while the thread that first used it lives) and waits for it.
+        /// </summary>
         public static void Run(Action action)
         {
             Exception error = null;
+            using (ManualResetEventSlim done = new ManualResetEventSlim())
+            {
+                work.Add(() =>
+                {
+                    try { action(); }
+                    catch (Exception ex) { error = ex; }
+                    finally { done.Set(); }
+                });
+                done.Wait();
+            }
+            if (error != null)
+                throw new Exception("Program code failed: " + error.Message, error);
+        }
+
+        static UI()
+        {
             Thread thread = new Thread(() =>
             {
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (s, e) => AnswerBoxes();
                 timer.Start();
-                try { action(); }
-                catch (Exception ex) { error = ex; }
-                finally { timer.Dispose(); }
+                foreach (Action action in work.GetConsumingEnumerable())
+                    action();
             });
+            thread.IsBackground = true;
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            thread.Join();
-            if (error != null)
-                throw new Exception("Program code failed: " + error.Message, error);
         }
 
         /// <summary>Lets the current thread's message loop run for a while (timers, invokes).</summary>
@@ -49,13 +68,22 @@ namespace FolderProtect.Tests
             }
         }
 
+        private static readonly Dictionary<CustomMessageBox, int> seen = new Dictionary<CustomMessageBox, int>();
+
+        /// <summary>A box is answered once it has been up for two ticks, so its modal loop is running.</summary>
         private static void AnswerBoxes()
         {
             foreach (CustomMessageBox box in Application.OpenForms.OfType<CustomMessageBox>().Where(b => b.Visible).ToList())
             {
-                Messages.Add(box.Message);
-                List<DialogResult> offered = AllButtons(box).Select(b => b.DialogResult).ToList();
-                box.DialogResult = Answers.Where(offered.Contains).DefaultIfEmpty(offered[0]).First();
+                seen.TryGetValue(box, out int ticks);
+                seen[box] = ++ticks;
+                if (ticks == 1)
+                    Messages.Add(box.Message);
+                if (ticks < 2)
+                    continue;
+                List<Button> buttons = AllButtons(box).ToList();
+                Button answer = buttons.FirstOrDefault(b => Answers.Contains(b.DialogResult)) ?? buttons[0];
+                answer.PerformClick();
             }
         }
 
