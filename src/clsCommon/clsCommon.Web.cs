@@ -10,7 +10,7 @@ namespace clsCommon
     /// </summary>
     public partial class main
     {
-        private const string c_MainPageURL = "https://www.dalmeTix.example/";
+        private const string c_MainPageURL = "https://www.docvendor.example/";
         private const string c_PurchasePageURL = "https://www.dalmeTix.example/purchase.asp";
 
         public void LinkToMainPage()
@@ -32,7 +32,11 @@ namespace clsCommon
         {
             try
             {
-                Process.Start(szURL);
+                // Mono 6 no longer hands a web address to xdg-open itself (mono/mono#19836).
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                    Process.Start("xdg-open", "\"" + szURL + "\"");
+                else
+                    Process.Start(szURL);
             }
             catch (Exception ex)
             {

@@ -216,7 +216,7 @@ namespace clsLang
         public static string msg_purchase = "Purchase";
         public static string msg_purchase_date = "Purchase date";
         public static string msg_purchase_times = "Purchased count";
-        public static string msg_purchase_using = "Used count";
+        public static string msg_purchase_using = "Do you want to extend your product life cycle?";
         public static string msg_register = "Register";
         public static string msg_register_already_same_used_licensekey = "This license key is already registered.";
         public static string msg_register_already_used_licensekey = "This license key is already used by serial number {0}.";
@@ -224,7 +224,7 @@ namespace clsLang
         public static string msg_register_input_licensekey = "Please enter the 10-character license key.";
         public static string msg_register_internal_error = "An internal error occurred on the license server.";
         public static string msg_register_licensekey = "Register license key";
-        public static string msg_register_licensekey_serialno = "Serial number";
+        public static string msg_register_licensekey_serialno = "If you have purchased a license key, register it to your serial number.\n\nIf you purchased in the program, the license is already included in the serial number.";
         public static string msg_register_network_fail = "The license server could not be reached.";
         public static string msg_register_success_licensekey = "The license key was registered for serial number {0}.";
         public static string msg_register_wrong_licensekey = "The license key is wrong.";
