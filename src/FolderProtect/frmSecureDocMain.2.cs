@@ -52,9 +52,9 @@ namespace FolderProtect
 		/// </summary>
 		private string 							c_MSOffice_Filter  		= "*.doc;*.docx;*.docm;*.dot;*.dotx;*.dotm;*.rtf;*.xls;*.xlsx;*.xlt;*.xltx;*.xlsm;*.xltm;*.xlsb;*.ppt;*.pptx;*.pot;*.potx;*.potm;*.pps;*.ppsx;*.ppsm;*.pptm;*.txt;*.csv;";
  		private string 							c_PDF_Filter 			= "*.pdf;";
-		private string							c_OpenOffice_Filter		= "*.odt;*.ods;*.odp;*.odg";
+		private string							c_OpenOffice_Filter		= "*.odt;*.ods;*.odp;*.odg;";
 		private string 							c_Image_Filter 			= "*.bmp;*.jpg;*.jpeg;*.gif;*.png;*.tif;*.tiff;*.psd;";	    
-		private string							c_Excel_Filter			= "*.xls;*.xlsx;*.xlt;*.xltx;*.xlsm;*.xltm;*.xlsb";
+		private string							c_Excel_Filter			= "*.xls;*.xlsx;*.xlt;*.xltx;*.xlsm;*.xltm;*.xlsb;";
 
 		private WMPosition						l_dwWMPosition 			= WMPosition.WM_Diagonal;
 		private PaperSize						l_dwPaperSize  			= PaperSize.Original;

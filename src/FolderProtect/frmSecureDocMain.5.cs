@@ -365,13 +365,14 @@ namespace FolderProtect
 			Bitmap blueimage = null;
 
 			// Inserting the image goes through the clipboard, so whatever the user had copied is
-			// saved here and put back after the paste.
+			// saved here and put back after the paste. An empty clipboard gives null (as documented),
+			// which is put back as an empty data object.
 			IDataObject clipboardBackup = Clipboard.GetDataObject();
 			blueimage = Properties.Resources.doc_viewer;
 			Clipboard.SetImage(blueimage);
 			richViewerInfo.Paste();
 
-			Clipboard.SetDataObject(clipboardBackup);
+			Clipboard.SetDataObject(clipboardBackup ?? new DataObject());
 			richViewerInfo.ReadOnly = true;
 		}
 

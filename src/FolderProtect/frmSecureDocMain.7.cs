@@ -231,7 +231,8 @@ namespace FolderProtect
                 SecureDocData.bStartDoc2Any = false;
 
                 // NotResponding 되었을 경우, -98값.
-                dwReturn = prc.ExitCode;
+                // Read as a signed byte: Linux keeps only the low 8 bits, so -9 arrives as 247.
+                dwReturn = (sbyte)prc.ExitCode;
 
                 // A nonzero hang code replaces whatever exit code the ended process reported.
                 if (SecureDocData.returnCausedByHang != 0)

@@ -15,7 +15,14 @@ namespace DRMPDF
 {
     internal static class Program
     {
+        // Run is apart so that PDFsharp and Newtonsoft.Json are first needed after Beside.Load.
         private static int Main(string[] args)
+        {
+            Converters.Beside.Load();
+            return Run(args);
+        }
+
+        private static int Run(string[] args)
         {
             try
             {

@@ -154,7 +154,8 @@ namespace Telerik.WinControls.UI
     public class RadSpinEditor : NumericUpDown
     {
         public string ThemeName { get; set; }
-        public HorizontalAlignment TextAlignment { get => TextAlign; set => TextAlign = value; }
+        // Kept, not applied: Mono's NumericUpDown draws no number at all when it is right-aligned.
+        public HorizontalAlignment TextAlignment { get; set; }
     }
 
     // SetToNullValue blanks the box and makes Text empty until a value is set or picked.
