@@ -609,7 +609,7 @@ namespace FolderProtect
                     }
 
                     gridRecipient_Detail.Rows.Add(msg_Owner, szRecipientID, szRecipientEx
-                        , sz_IsOwnerBlock, bmp_IsOwnerBlock, sz_IsExpired, bmp_IsExpired, sz_UseIntenet, sz_Open_count, sz_Cum_Invalid_PW_Count);
+                        , sz_IsExpired, bmp_IsExpired, sz_IsOwnerBlock, bmp_IsOwnerBlock, sz_UseIntenet, sz_Open_count, sz_Cum_Invalid_PW_Count);
                 }
             }
 

@@ -257,6 +257,8 @@ namespace Telerik.WinControls.UI
         public new event GridViewCellEventHandler CellDoubleClick;
         public event PrintCellPaintEventHandler PrintCellPaint { add { } remove { } } // raised only when printing, which this grid does not do
 
+        static readonly Bitmap NoImage = new Bitmap(1, 1);
+
         T Cell<T>(GridViewRowInfo r, int col) where T : GridCellElement, new() =>
             new T { RowInfo = r, RowIndex = r.Index, ColumnIndex = col, ColumnInfo = col >= 0 ? Columns[col] : null };
 
@@ -280,6 +282,7 @@ namespace Telerik.WinControls.UI
             if (el.ForeColor == Color.Transparent) e.CellStyle.SelectionForeColor = el.ForeColor;
             if (el.Visibility != ElementVisibility.Visible) { e.Value = image ? null : ""; e.FormattingApplied = true; }
             else if (!image && (col.FormatString != null || el.Text != text)) { e.Value = el.Text; e.FormattingApplied = true; }
+            if (image && e.Value == null) { e.Value = NoImage; e.FormattingApplied = true; }   // Mono paints a red cross for no image; Telerik nothing
         }
 
         // Row headers go through ViewCellFormatting too; a Text set there shows in the header.
