@@ -370,14 +370,24 @@ namespace FolderProtect
         /// </summary>
         private void gridViewLogDocument_CellFormatting(object sender, CellFormattingEventArgs e)
         {
+            FormatLocationLinkCell(gridViewLogDocument, gridViewLogDocument_COL_LOC_City, e);
+        }
+
+        private void gridViewLogUser_CellFormatting(object sender, CellFormattingEventArgs e)
+        {
+            FormatLocationLinkCell(gridViewLogUser, gridViewLogUser_COL_LOC_City, e);
+        }
+
+        private void FormatLocationLinkCell(RadGridView grid, int dwLinkColumn, CellFormattingEventArgs e)
+        {
             if (e.RowIndex == -1)
             {
                 return;
             }
 
-            if (e.ColumnIndex == gridViewLogDocument_COL_LOC_City)
+            if (e.ColumnIndex == dwLinkColumn)
             {
-                int index = gridViewLogDocument.Rows.IndexOf(gridViewLogDocument.CurrentRow);
+                int index = grid.Rows.IndexOf(grid.CurrentRow);
                 if (index < 0)
                 {
                     return;
@@ -423,66 +433,29 @@ namespace FolderProtect
 
         private void gridViewLogDocument_MouseMove(object sender, MouseEventArgs e)
         {
-            var hit = gridViewLogDocument.RootElement.ElementTree.GetElementAtPoint(e.Location) as GridDataCellElement;
-            if (hit == null)
-            {
-                return;
-            }
-
-            if (hit.ColumnIndex == gridViewLogDocument_COL_LOC_City)
-            {
-                gridViewLogDocument.Cursor = System.Windows.Forms.Cursors.Hand;
-            }
-            else
-            {
-                gridViewLogDocument.Cursor = originalCursor;
-            }
-        }
-
-        private void gridViewLogUser_CellFormatting(object sender, CellFormattingEventArgs e)
-        {
-            if (e.RowIndex == -1)
-            {
-                return;
-            }
-
-            if (e.ColumnIndex == gridViewLogUser_COL_LOC_City)
-            {
-                int index = gridViewLogUser.Rows.IndexOf(gridViewLogUser.CurrentRow);
-                if (index < 0)
-                {
-                    return;
-                }
-
-                if (e.CellElement.ForeColor != clsGlobal.clsGlobal.g_ColorOfHyperlinkClick)
-                {
-                    e.CellElement.Font = clsGlobal.clsGlobal.g_FontOfHyperLink;
-                    e.CellElement.ForeColor = clsGlobal.clsGlobal.g_ColorOfHyperlinkUnclick;
-                }
-            }
-            else
-            {
-                e.CellElement.Font = clsGlobal.clsGlobal.g_grid_font;
-                e.CellElement.ForeColor = clsGlobal.clsGlobal.g_grid_fontcolor;
-                e.CellElement.ResetValue(VisualElement.ForeColorProperty, ValueResetFlags.Local);
-            }
+            SetLocationLinkCursor(gridViewLogDocument, gridViewLogDocument_COL_LOC_City, e);
         }
 
         private void gridViewLogUser_MouseMove(object sender, MouseEventArgs e)
         {
-            var hit = gridViewLogUser.RootElement.ElementTree.GetElementAtPoint(e.Location) as GridDataCellElement;
+            SetLocationLinkCursor(gridViewLogUser, gridViewLogUser_COL_LOC_City, e);
+        }
+
+        private void SetLocationLinkCursor(RadGridView grid, int dwLinkColumn, MouseEventArgs e)
+        {
+            var hit = grid.RootElement.ElementTree.GetElementAtPoint(e.Location) as GridDataCellElement;
             if (hit == null)
             {
                 return;
             }
 
-            if (hit.ColumnIndex == gridViewLogUser_COL_LOC_City)
+            if (hit.ColumnIndex == dwLinkColumn)
             {
-                gridViewLogUser.Cursor = System.Windows.Forms.Cursors.Hand;
+                grid.Cursor = System.Windows.Forms.Cursors.Hand;
             }
             else
             {
-                gridViewLogUser.Cursor = originalCursor;
+                grid.Cursor = originalCursor;
             }
         }
     }
