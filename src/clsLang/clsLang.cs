@@ -65,7 +65,7 @@ namespace clsLang
         public static string msg_doc_input_recipient = "Please enter a recipient.";
         public static string msg_doc_input_recipient_password = "Please enter the recipient's password.";
         public static string msg_doc_invalid_password_count = "Invalid password count";
-        public static string msg_doc_is_create_document = "Create the protected document";
+        public static string msg_doc_is_create_document = "Would you like to create a protected document?";
         public static string msg_doc_is_use_watermark = "Use a watermark";
         public static string msg_doc_left_document = "Document";
         public static string msg_doc_left_permission_1 = "Policy";
@@ -88,13 +88,13 @@ namespace clsLang
         public static string msg_doc_please_purchase = "No documents remain. Please purchase more.";
         public static string msg_doc_receive_log = "Receive the log by e-mail";
         public static string msg_doc_recipient = "Recipient";
-        public static string msg_doc_recipient_info = "Recipient information";
+        public static string msg_doc_recipient_info = "If the recipient ID is an e-mail address, the recipient can receive the password by e-mail.";
         public static string msg_doc_recipient_max = "Up to five recipients can be added.";
         public static string msg_doc_recipientlist = "Recipient list";
-        public static string msg_doc_release_password = "Release password block";
+        public static string msg_doc_release_password = "Each recipient opens it with the password you give them.";
         public static string msg_doc_require_internet = "Internet connection required";
         public static string msg_doc_reset_password_count = "Reset invalid password count";
-        public static string msg_doc_restrict_recipient = "Block the recipient";
+        public static string msg_doc_restrict_recipient = "To block a recipient, tick the box below.";
         public static string msg_doc_set_wrong_password = "Limit invalid passwords";
         public static string msg_doc_title = "Title";
         public static string msg_doc_viewer_android = "Android";
@@ -188,7 +188,7 @@ namespace clsLang
         public static string msg_log_open_document = "Opened the document";
         public static string msg_log_recipient_policy = "Recipient policy";
         public static string msg_log_search = "Search";
-        public static string msg_log_specify_change = "Change the policy";
+        public static string msg_log_specify_change = "Please specify what you want to change.";
         public static string msg_log_status_code = "Status";
         public static string msg_log_status_logon_fail = "Logon failed";
         public static string msg_log_success_to_update = "The change was saved.";
