@@ -139,7 +139,7 @@ namespace clsLang
         public static string msg_expire_count = "Expiry open count";
         public static string msg_expire_date = "Expiry date";
         public static string msg_file = "File";
-        public static string msg_file_inquiry = "Find";
+        public static string msg_file_inquiry = "Please choose the file to protect.";
         public static string msg_file_is_not_exist = "The file does not exist.";
         public static string msg_file_path_too_long = "The file path is too long.\n{0}";
         public static string msg_input_email_correctly = "Please enter a valid e-mail address.";
