@@ -296,7 +296,33 @@ namespace FolderProtect
 
         private void gridViewLogUser_Document_CellFormatting(object sender, CellFormattingEventArgs e)
         {
-            FormatLocationLinkCell(gridViewLogUser_Document, 1, e);
+            if (e.RowIndex == -1)
+            {
+                return;
+            }
+            
+            if(e.ColumnIndex == 1)
+            {
+                int index = gridViewLogUser_Document.Rows.IndexOf(gridViewLogUser_Document.CurrentRow);
+                if (index < 0)
+                {
+                    return;
+                }
+                
+                // A link already marked as visited keeps its visited colour. Only cells not yet
+                // clicked get the unvisited link style.
+                if (e.CellElement.ForeColor != clsGlobal.clsGlobal.g_ColorOfHyperlinkClick)
+                {
+                    e.CellElement.Font = clsGlobal.clsGlobal.g_FontOfHyperLink;
+                    e.CellElement.ForeColor = clsGlobal.clsGlobal.g_ColorOfHyperlinkUnclick;
+                }
+            }
+            else
+            {
+                e.CellElement.Font = clsGlobal.clsGlobal.g_grid_font;
+                e.CellElement.ForeColor = clsGlobal.clsGlobal.g_grid_fontcolor;
+                e.CellElement.ResetValue(VisualElement.ForeColorProperty, ValueResetFlags.Local);
+            }
         }
 
         private void cmdUpdateEMail_Click(object sender, EventArgs e)

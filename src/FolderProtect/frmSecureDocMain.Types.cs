@@ -393,8 +393,6 @@ namespace FolderProtect
                     return;
                 }
 
-                // A link already marked as visited keeps its visited colour. Only cells not yet
-                // clicked get the unvisited link style.
                 if (e.CellElement.ForeColor != clsGlobal.clsGlobal.g_ColorOfHyperlinkClick)
                 {
                     e.CellElement.Font = clsGlobal.clsGlobal.g_FontOfHyperLink;
