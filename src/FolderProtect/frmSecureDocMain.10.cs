@@ -474,10 +474,8 @@ namespace FolderProtect
 
 
 
-            // JObject.Parse throws on a reply that is not JSON, and that exception is not caught
-            // in this method.
-            JToken root = JObject.Parse(szResult);
-            int errorCode = (int)root.SelectToken("ErrorCode");
+            // A reply that is not JSON, or has no ErrorCode, gives -1 and returns false below.
+            int errorCode = GetErrorCodeOfReply(szResult, out _);
             if (errorCode == 0)
             {
                 retValue = true;

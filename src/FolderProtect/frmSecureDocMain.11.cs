@@ -701,10 +701,14 @@ namespace FolderProtect
                 e.CellElement.ForeColor = clsGlobal.clsGlobal.g_grid_fontcolor;
 
                 // A Transparent ForeColor on the file name cell marks a row whose PDF is absent.
-                // For such rows, the icon cells are collapsed.
+                // For such rows, the icon cells are collapsed; for the others they are shown again.
                 if (gridViewLog.Rows[e.RowIndex].Cells[g_LOG_POS_FILENAME_DISP].Style.ForeColor == Color.Transparent)
                 {
                     e.CellElement.Visibility = ElementVisibility.Collapsed;
+                }
+                else
+                {
+                    e.CellElement.Visibility = ElementVisibility.Visible;
                 }
             }
             else if (e.ColumnIndex == 2 || e.ColumnIndex == 3 || e.ColumnIndex == 7 || 

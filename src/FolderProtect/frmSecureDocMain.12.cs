@@ -790,6 +790,7 @@ namespace FolderProtect
                     SQLiteCommand cmd = new SQLiteCommand(szSQL, clsSQLite.clsSQLite.sql_conn);
                     cmd.Parameters.AddWithValue("@rowid", szRowID);
                     cmd.ExecuteNonQuery();
+                    cmd.Dispose();
                     gridRecipientList.Rows.RemoveAt(i);
                 }
             }

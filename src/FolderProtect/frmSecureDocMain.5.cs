@@ -236,9 +236,10 @@ namespace FolderProtect
 				string szErr = "";
 				szErr = clsLang.clsLang.msg_start_print_spooler;
 				refCommon.ShowMyMessageBox(this, szErr, MessageBoxButtons.OK, clsCommon.main.MessageType.Error);
-
+				scPrintSpooler.Dispose();
 				return;
 			}
+			scPrintSpooler.Dispose();
 
 			if (GetAvailableCount(ref dwCount, true) == false)
 				return;
@@ -365,14 +366,18 @@ namespace FolderProtect
 			Bitmap blueimage = null;
 
 			// Inserting the image goes through the clipboard, so whatever the user had copied is
-			// saved here and put back after the paste. An empty clipboard gives null (as documented),
-			// which is put back as an empty data object.
-			IDataObject clipboardBackup = Clipboard.GetDataObject();
+			// copied here, format by format, and put back after the paste. The clipboard's own data
+			// object reads the live clipboard, which by then holds the image. An empty clipboard
+			// gives null (as documented) and is put back as an empty data object.
+			IDataObject clipboardData = Clipboard.GetDataObject();
+			DataObject clipboardBackup = new DataObject();
+			foreach (string format in clipboardData?.GetFormats(false) ?? new string[0])
+				clipboardBackup.SetData(format, clipboardData.GetData(format, false));
 			blueimage = Properties.Resources.doc_viewer;
 			Clipboard.SetImage(blueimage);
 			richViewerInfo.Paste();
 
-			Clipboard.SetDataObject(clipboardBackup ?? new DataObject());
+			Clipboard.SetDataObject(clipboardBackup);
 			richViewerInfo.ReadOnly = true;
 		}
 

@@ -12,8 +12,8 @@ namespace FolderProtect
         /// <summary>
         /// Validates the step shown by curPanelIndex before moving on. A failed check returns and
         /// leaves the wizard on the same step. A break falls through to the shared advance at the
-        /// bottom. Step 6 builds the document and, when that succeeds, returns on its own so the
-        /// shared advance is skipped.
+        /// bottom. Step 6 has already advanced before it builds the document, so it returns on its
+        /// own, whether or not that succeeds, and the shared advance is skipped.
         /// </summary>
         private void cmdNext_Click(System.Object sender, System.EventArgs e)
         {
@@ -327,7 +327,7 @@ namespace FolderProtect
                             panMain.Visible = true;
                             panCreate.Visible = false;
                             EnableCloseButton(panMain.Visible);
-                            break;
+                            return;
                         }
 
                         // A count is taken from the licence only after this returns true, so a
@@ -376,7 +376,7 @@ namespace FolderProtect
                             EnableCloseButton(panMain.Visible);
                         }
 
-                        break;
+                        return;
                     }
             }
 

@@ -224,6 +224,9 @@ namespace FolderProtect
                 // meanwhile finds no target.
                 Process prc = Process.Start(prcInfo);
                 SecureDocData.Doc2AnyProcessID = prc.Id;
+                // The error stream is read off as it comes, so a converter that writes much to it
+                // never blocks on a full pipe.
+                prc.BeginErrorReadLine();
                 // WaitForExit has no timeout here. It returns only when the converter ends, on its
                 // own or by being terminated.
                 prc.WaitForExit();
@@ -233,6 +236,7 @@ namespace FolderProtect
                 // NotResponding 되었을 경우, -98값.
                 // Read as a signed byte: Linux keeps only the low 8 bits, so -9 arrives as 247.
                 dwReturn = (sbyte)prc.ExitCode;
+                prc.Dispose();
 
                 // A nonzero hang code replaces whatever exit code the ended process reported.
                 if (SecureDocData.returnCausedByHang != 0)
@@ -652,11 +656,9 @@ namespace FolderProtect
                 return bReturn;
             }
 
-            // The reply must be a JSON object with a numeric ErrorCode. JObject.Parse throws on
-            // anything else, and the cast throws when ErrorCode is absent.
-            JToken token = JObject.Parse(szJsonString);
-
-            int dwErrorCode = (int)token.SelectToken("ErrorCode");
+            // The reply must be a JSON object with a numeric ErrorCode. Anything else gives -1 and
+            // returns false below.
+            int dwErrorCode = GetErrorCodeOfReply(szJsonString, out _);
 
             // 0 is the only success code. Any other value returns false after logging the raw
             // reply.
@@ -742,9 +744,7 @@ namespace FolderProtect
             }
             // Same reply rule as registration: the reply must parse as an object with a numeric
             // ErrorCode, and only 0 is success.
-            JToken token = JObject.Parse(szJsonString);
-
-            int dwErrorCode = (int)token.SelectToken("ErrorCode");
+            int dwErrorCode = GetErrorCodeOfReply(szJsonString, out _);
 
             if (dwErrorCode == 0)
             {

@@ -38,6 +38,7 @@ namespace FolderProtect
             bool isEnable01 = cmdPrev.Enabled;
             bool isEnable02 = cmdNext.Enabled;
             bool isEnable03 = cmdCancel.Enabled;
+            bool isEnable04 = cmdToHome05.Enabled;
             cmdPrev.Enabled = false;
             cmdNext.Enabled = false;
             cmdCancel.Enabled = false;
@@ -149,7 +150,7 @@ namespace FolderProtect
             cmdPrev.Enabled = isEnable01;
             cmdNext.Enabled = isEnable02;
             cmdCancel.Enabled = isEnable03;
-            cmdToHome05.Enabled = isEnable03;
+            cmdToHome05.Enabled = isEnable04;
 
             if (bCreateSuccess_PDF)
             {
@@ -205,8 +206,8 @@ namespace FolderProtect
 
             #region " 0단계: JSON 파일 생성하기! "
             // The settings for DRMPDF.exe are passed in a temp file with a random 8-character
-            // name, so separate runs do not share a file. It is deleted on every path that reaches
-            // step 3.
+            // name, so separate runs do not share a file. It is deleted on every path that leaves
+            // before step 3, and in step 3.
             string szJSONFile = Path.GetTempPath() + refComFile.RandomFileString(8) + "_drm.ini";
             if (!CreateJSONFileForDRMPDF(szJSONFile))
             {
@@ -231,6 +232,7 @@ namespace FolderProtect
             {
                 szTemp = clsLang.clsLang.msg_doc_pdf_reinstall;
                 refCommon.ShowMyMessageBox(this, szTemp, MessageBoxButtons.OK, clsCommon.main.MessageType.Warning);
+                refCommon.SafeDeleteFile(szJSONFile);
                 return;
             }
            
@@ -246,6 +248,7 @@ namespace FolderProtect
             // made.
             process.WaitForExit();
             int nLoadPage = process.ExitCode;
+            process.Dispose();
             #endregion " 2단계: make pdf!"
 
             #region "3단계: tempFile delete"

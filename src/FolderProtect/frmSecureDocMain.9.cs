@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
@@ -17,6 +18,25 @@ namespace FolderProtect
 	{
 
 
+
+		/// <summary>
+		/// The ErrorCode of a server reply, with the parsed reply in token. A reply that is not a JSON
+		/// object, or whose ErrorCode is missing or not a number, gives -1, which every caller takes
+		/// as a failure.
+		/// </summary>
+		private int GetErrorCodeOfReply(string szJsonString, out JToken token)
+		{
+			token = null;
+			try
+			{
+				token = JObject.Parse(szJsonString);
+				return (int)token.SelectToken("ErrorCode");
+			}
+			catch (Exception)
+			{
+				return -1;
+			}
+		}
 
 		private bool GetListPDF(string szSerialNo, string szFileName, string szRecipientID, long dwFrom, long dwTo)
 		{
@@ -43,7 +63,7 @@ namespace FolderProtect
 
 
 			string szApiURL = "https://www.dalmeTix.example/prg/vPDF/sp_ListSecurePDFInfo.asp";
-			string szParams = "SN=" + szSerialNo + "&FN=" + refCommon.ConvertToDB(refCommon.ConvertToASP(szFileName))  + "&REC=" + refCommon.ConvertToDB(refCommon.ConvertToASP(szRecipientID)) + "&FD=" + dwFrom.ToString() + "&TD=" + dwTo.ToString() + "&UTC=" + t.TotalHours.ToString();
+			string szParams = "SN=" + szSerialNo + "&FN=" + refCommon.ConvertToDB(refCommon.ConvertToASP(szFileName))  + "&REC=" + refCommon.ConvertToDB(refCommon.ConvertToASP(szRecipientID)) + "&FD=" + dwFrom.ToString() + "&TD=" + dwTo.ToString() + "&UTC=" + t.TotalHours.ToString(CultureInfo.InvariantCulture);
 			int dwTimeOut = 10000;
 
 			string sReceiveValue = "";
@@ -61,16 +81,12 @@ namespace FolderProtect
 			if (sReceiveValue.Length == 0)
 			{
 				refLog.WriteLogFile("Return value is blank on sp_ListSecurePDFInfo", clsLog.main.LogType.Error);
-				return bResult;
+				return false;
 			}
 
-			// JObject.Parse throws on text that is not a JSON object, and nothing here catches it,
-			// so the exception reaches the caller.
-			var o = (JToken)JObject.Parse(sReceiveValue);
-
-			// Casting a missing key to int throws, so the reply must always carry ErrorCode, even
-			// on success.
-			int dwErrorCode = (int)o.SelectToken("ErrorCode");
+			// A reply that is not a JSON object, or that carries no ErrorCode, gives -1 and fails
+			// below.
+			int dwErrorCode = GetErrorCodeOfReply(sReceiveValue, out JToken o);
 			if (dwErrorCode != 0)
 			{
 				refLog.WriteLogFile(String.Format("Fail GetListPDF on JSON.. ErrorCode=-1. JSON={0}", sReceiveValue), clsLog.main.LogType.Error);
@@ -187,12 +203,10 @@ namespace FolderProtect
 			if (sReceiveValue.Length == 0)
 			{
 				refLog.WriteLogFile("Return value is blank on sp_ListSecurePDFInfo_OneRecord", clsLog.main.LogType.Error);
-				return bResult;
+				return false;
 			}
 
-			var o = (JToken)JObject.Parse(sReceiveValue);
-
-			int dwErrorCode = (int)o.SelectToken("ErrorCode");
+			int dwErrorCode = GetErrorCodeOfReply(sReceiveValue, out JToken o);
 			if (dwErrorCode != 0)
 			{
 				refLog.WriteLogFile(String.Format("Fail GetListPDF_Detail on JSON.. ErrorCode=-1. JSON={0}", sReceiveValue), clsLog.main.LogType.Error);
@@ -284,12 +298,10 @@ namespace FolderProtect
 			if (sReceiveValue.Length == 0)
 			{
 				refLog.WriteLogFile("Return value is blank on sp_ListSecurePDFInfo_Document", clsLog.main.LogType.Error);
-				return bResult;
+				return false;
 			}
 
-			var o = (JToken)JObject.Parse(sReceiveValue);
-
-			int dwErrorCode = (int)o.SelectToken("ErrorCode");
+			int dwErrorCode = GetErrorCodeOfReply(sReceiveValue, out JToken o);
 
 			if (dwErrorCode != 0)
 			{
@@ -363,12 +375,10 @@ namespace FolderProtect
 			if (sReceiveValue.Length == 0)
 			{
 				refLog.WriteLogFile("Return value is blank on sp_ListSecurePDFInfo_User", clsLog.main.LogType.Error);
-				return bResult;
+				return false;
 			}
 
-			var o = (JToken)JObject.Parse(sReceiveValue);
-
-			int dwErrorCode = (int)o.SelectToken("ErrorCode");
+			int dwErrorCode = GetErrorCodeOfReply(sReceiveValue, out JToken o);
 
 			if (dwErrorCode != 0)
 			{
@@ -426,7 +436,7 @@ namespace FolderProtect
 
 
             string szApiURL = "https://www.dalmeTix.example/prg/vPDF/sp_ListSecurePDFInfo_Modify.asp";
-            string szParams = "SN=" + szSerialNo + "&FI=" + szFileID + "&UTC=" + t.TotalHours.ToString();
+            string szParams = "SN=" + szSerialNo + "&FI=" + szFileID + "&UTC=" + t.TotalHours.ToString(CultureInfo.InvariantCulture);
             int dwTimeOut = 10000;
 
             string sReceiveValue = "";
@@ -444,12 +454,10 @@ namespace FolderProtect
             if (sReceiveValue.Length == 0)
             {
                 refLog.WriteLogFile("Return value is blank on sp_ListSecurePDFInfo_Modify", clsLog.main.LogType.Error);
-                return bResult;
+                return false;
             }
 
-            var o = (JToken)JObject.Parse(sReceiveValue);
-
-            int dwErrorCode = (int)o.SelectToken("ErrorCode");
+            int dwErrorCode = GetErrorCodeOfReply(sReceiveValue, out JToken o);
             if (dwErrorCode != 0)
             {
                 refLog.WriteLogFile(String.Format("Fail GetListPDF_Modify on JSON.. ErrorCode=-1. JSON={0}", sReceiveValue), clsLog.main.LogType.Error);

@@ -170,7 +170,8 @@ namespace clsSQLite
             if (sql_conn == null)
             {
                 clsCommon.main locCommon = new clsCommon.main();
-                locCommon.ShowMyMessageBox(null,clsLang.clsLang.msg_db_error, MessageBoxButtons.OK, clsCommon.main.MessageType.Error, "", null, -1);
+                if (bDisplayMessage)
+                    locCommon.ShowMyMessageBox(null,clsLang.clsLang.msg_db_error, MessageBoxButtons.OK, clsCommon.main.MessageType.Error, "", null, -1);
                 return false;
             }
             else

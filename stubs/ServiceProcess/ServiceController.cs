@@ -10,7 +10,7 @@ namespace System.ServiceProcess
         Running = 4,
     }
 
-    public class ServiceController
+    public class ServiceController : System.ComponentModel.Component
     {
         public ServiceController(string name)
         {

@@ -258,6 +258,7 @@ namespace Telerik.WinControls.UI
         public event PrintCellPaintEventHandler PrintCellPaint { add { } remove { } } // raised only when printing, which this grid does not do
 
         static readonly Bitmap NoImage = new Bitmap(1, 1);
+        readonly Dictionary<int, GridDataCellElement> cellElements = new Dictionary<int, GridDataCellElement>();
 
         T Cell<T>(GridViewRowInfo r, int col) where T : GridCellElement, new() =>
             new T { RowInfo = r, RowIndex = r.Index, ColumnIndex = col, ColumnInfo = col >= 0 ? Columns[col] : null };
@@ -268,7 +269,11 @@ namespace Telerik.WinControls.UI
             if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(base.Rows[e.RowIndex].Tag is GridViewRowInfo row)) return;
             var col = Columns[e.ColumnIndex];
             var style = row.Cells[e.ColumnIndex].Style;
-            var el = Cell<GridDataCellElement>(row, e.ColumnIndex);
+            // As in Telerik, a column's cell element is reused for whichever row it shows next, so
+            // what a handler sets and does not reset carries over to that row.
+            if (!cellElements.TryGetValue(e.ColumnIndex, out GridDataCellElement el))
+                cellElements[e.ColumnIndex] = el = new GridDataCellElement();
+            el.RowInfo = row; el.RowIndex = row.Index; el.ColumnIndex = e.ColumnIndex; el.ColumnInfo = col;
             el.Font = style.Font ?? e.CellStyle.Font;
             el.ForeColor = style.ForeColor.IsEmpty ? e.CellStyle.ForeColor : style.ForeColor;
             bool image = col is GridViewImageColumn;

@@ -30,6 +30,7 @@ namespace FolderProtect.Tests
                     app.Click("cmdNext_Click");
                     Assert.True(app.Get<Control>("panMain").Visible);
                     Assert.False(app.Get<Control>("panCreate").Visible);
+                    Assert.Equal(7, app.Get<int>("curPanelIndex"));
                     Assert.Equal(clsLang.clsLang.msg_doc_please_purchase, UI.Messages.Last());
                     Assert.False(File.Exists(app.Server.DataFile));
                 }
@@ -188,6 +189,15 @@ namespace FolderProtect.Tests
                     Next(app, 6);
                     Assert.Equal(string.Format(clsLang.clsLang.msg_doc_convert_password, source), UI.Messages.First());
                     Assert.False(app.Get<Control>("cmdNext").Enabled);
+
+                    // A converter that writes much to its error stream still ends, and its code is read.
+                    string converter = Path.Combine(app.DataFolder, "MakeSecu", "Doc2Any.exe");
+                    File.WriteAllText(converter, "#!/bin/sh\nhead -c 1000000 /dev/zero >&2\nexit 247\n");
+                    System.Diagnostics.Process.Start("chmod", "+x " + converter).WaitForExit();
+                    app.Set("curPanelIndex", 5);
+                    UI.Messages.Clear();
+                    Next(app, 6);
+                    Assert.Equal(string.Format(clsLang.clsLang.msg_doc_convert_password, source), UI.Messages.First());
                 }
             });
             File.Delete(source);

@@ -61,6 +61,27 @@ namespace FolderProtect.Tests
             return app.Get<frmSecureDocMain.SecureDocDataStru>("SecureDocData").FileID;
         }
 
+        /// <summary>A server on this machine, where the program's server setting now points, that answers every request with an HTML page.</summary>
+        private static HttpListener ErrorPageServer()
+        {
+            HttpListener listener = new HttpListener();
+            clsGlobal.clsGlobal.g_WebServer = "http://127.0.0.1:" + UI.FreePort();
+            listener.Prefixes.Add(clsGlobal.clsGlobal.g_WebServer + "/");
+            listener.Start();
+            new System.Threading.Thread(() =>
+            {
+                byte[] page = System.Text.Encoding.UTF8.GetBytes("<html><body>Internal error</body></html>");
+                try
+                {
+                    while (true)
+                        using (HttpListenerResponse response = listener.GetContext().Response)
+                            response.OutputStream.Write(page, 0, page.Length);
+                }
+                catch (Exception) { }
+            }) { IsBackground = true }.Start();
+            return listener;
+        }
+
         /// <summary>A reader event as the reader app posts it.</summary>
         private static void ReaderEvent(string fileID, string recipient, int action, string os = "", string location = "")
         {
@@ -114,6 +135,7 @@ namespace FolderProtect.Tests
                 DataGridView view = grid;
                 Assert.Same(grid.Rows[1].Cells[5].Value, view.Rows[1].Cells[5].FormattedValue);
                 Assert.NotSame(grid.Rows[2].Cells[5].Value, view.Rows[2].Cells[5].FormattedValue);
+                Assert.Same(grid.Rows[1].Cells[5].Value, view.Rows[1].Cells[5].FormattedValue);   // the cell element comes back from row 2
 
                 // The offline document allows only Delete and Detail; an online one every action.
                 Assert.False(Enabled(app, "cmdHistory") || Enabled(app, "cmdPermission"));
@@ -222,6 +244,13 @@ namespace FolderProtect.Tests
                 Assert.Null(Stored(app, a));
                 Assert.Equal(new object[] { "b.pdf" }, Column(app, "gridViewLog", 1));
                 Assert.Equal(Enumerable.Repeat(L.msg_log_delete_confirm, 3), UI.Messages);
+
+                // A server that answers with an error page: the delete fails with its message and the list stays usable.
+                using (ErrorPageServer())
+                    app.Click("cmdDeleteByDocument_Click");
+                Assert.Equal(L.msg_log_delete_fail, UI.Messages.Last());
+                Assert.Equal(new object[] { "b.pdf" }, Column(app, "gridViewLog", 1));
+                Assert.True(Enabled(app, "cmdSearch", "cmdDelete"));
             });
         }
 
