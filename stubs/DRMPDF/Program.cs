@@ -1,4 +1,4 @@
-// Stands in for DRMPDF.exe, which CreateSecureDoc (frmSecureDocMain.8.cs) runs as  -json "file"  with
+// Stands in for DRMPDF.exe, which CreateSecureDoc (frmSecureDocMain.CreateSecureDoc.cs) runs as  -json "file"  with
 // the JSON that CreateJSONFileForDRMPDF writes. It writes TargetFile from SourceFile as an encrypted
 // PDF: FileKey is the owner password, DenyPrint and DenyClipCopy take away printing and copying, and
 // the policy and recipients (every key except FileKey, SourceFile and TargetFile) are kept as one

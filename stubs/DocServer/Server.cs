@@ -2,9 +2,10 @@
 // https://www.docvendor.example/prg/vPDF/sp_DeleteDocument.asp) and for its licence server
 // (https://www.license-server.example/prg/sp_*.asp). The program's host setting sends those URLs
 // here, so only the paths arrive. Form posts come in; JSON goes out with the keys the callers in
-// frmSecureDocMain.7/.9/.10 and clsSecureUSB read. Documents, recipients and reader events are
-// kept in a JSON data file, written after each change and read at start. The licence part always
-// refuses. Reader events (the reader app is not here) come in through POST /stub/ReaderEvent.asp.
+// frmSecureDocMain (Conversion, ServerLists, ViewLogCommands) and clsSecureUSB read. Documents,
+// recipients and reader events are kept in a JSON data file, written after each change and read
+// at start. The licence part always refuses. Reader events (the reader app is not here) come in
+// through POST /stub/ReaderEvent.asp.
 // Usage: mono DocServer.exe [port, default 8765] [data file, default docserver.json beside the exe]
 using System;
 using System.Collections.Generic;
