@@ -57,7 +57,7 @@ namespace clsComTelerik
         /// <param name="bIsDisplayMessage"></param>
         /// <param name="szText"></param>
         /// <returns></returns>
-        public bool IsIncludeTargetDirection(Form parent, RadGridView gridControl, int iTargetItem, int iNameItem, bool bIsDisplayMessage, string szText)
+        public bool IsIncludeTargetDirectory(Form parent, RadGridView gridControl, int iTargetItem, int iNameItem, bool bIsDisplayMessage, string szText)
         {
             string strTmp;
 
@@ -96,7 +96,7 @@ namespace clsComTelerik
         /// Same check, but only rows whose apply checkbox is ticked take part. Every apply cell
         /// must hold a bool, because a null value throws on the cast.
         /// </summary>
-        public bool IsIncludeTargetDirectionWithApplyCheckBox(Form parent, RadGridView gridControl, int iApply, int iTargetItem, int iNameItem, bool bIsDisplayMessage, string szText)
+        public bool IsIncludeTargetDirectoryWithApplyCheckBox(Form parent, RadGridView gridControl, int iApply, int iTargetItem, int iNameItem, bool bIsDisplayMessage, string szText)
         {
             string strTmp;
 

@@ -207,7 +207,7 @@ namespace clsSQLite
         /// if any exist, otherwise one is inserted. The update has no WHERE clause, so every
         /// existing row receives the value. The insert leaves the other columns at their defaults.
         /// </summary>
-        public bool SetRegisterStstus( int dwStatus)
+        public bool SetRegisterStatus( int dwStatus)
         {
             int count = 0;
 
@@ -530,7 +530,7 @@ namespace clsSQLite
         /// Same pattern as folders: any tb_processcontrol row, or any predefined process with deny
         /// = 1, counts as a restriction.
         /// </summary>
-        public bool IsExistProcesControl()
+        public bool IsExistProcessControl()
         {
             int dwCount = 0;
             string szQuery = "select count(*) from tb_processcontrol ";

@@ -15,10 +15,10 @@ namespace DRMPDF
 {
     internal static class Program
     {
-        // Run is apart so that PDFsharp and Newtonsoft.Json are first needed after Beside.Load.
+        // Run is apart so that PDFsharp and Newtonsoft.Json are first needed after AssemblyResolver.Register.
         private static int Main(string[] args)
         {
-            Converters.Beside.Load();
+            Converters.AssemblyResolver.Register();
             return Run(args);
         }
 

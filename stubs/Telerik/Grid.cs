@@ -16,18 +16,18 @@ namespace Telerik.WinControls.UI
 
     public class GridViewDataColumn
     {
-        internal readonly DataGridViewColumn Col;
+        internal readonly DataGridViewColumn BaseColumn;
         readonly Type dataType;
-        protected GridViewDataColumn(DataGridViewColumn col, Type type) { Col = col; dataType = type; }
-        public int Index => Col.Index;
-        public string Name { get => Col.Name; set => Col.Name = value; }
-        public string HeaderText { get => Col.HeaderText; set => Col.HeaderText = value; }
-        public int Width { get => Col.Width; set => Col.Width = value; }
-        public bool IsVisible { get => Col.Visible; set => Col.Visible = value; }
-        public bool ReadOnly { get => Col.ReadOnly; set => Col.ReadOnly = value; }
-        public bool AllowSort { get => Col.SortMode != DataGridViewColumnSortMode.NotSortable; set => Col.SortMode = value ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable; }
-        public bool WrapText { get => Col.DefaultCellStyle.WrapMode == DataGridViewTriState.True; set => Col.DefaultCellStyle.WrapMode = value ? DataGridViewTriState.True : DataGridViewTriState.False; }
-        public ContentAlignment TextAlignment { get => (ContentAlignment)Col.DefaultCellStyle.Alignment; set => Col.DefaultCellStyle.Alignment = (DataGridViewContentAlignment)value; }
+        protected GridViewDataColumn(DataGridViewColumn col, Type type) { BaseColumn = col; dataType = type; }
+        public int Index => BaseColumn.Index;
+        public string Name { get => BaseColumn.Name; set => BaseColumn.Name = value; }
+        public string HeaderText { get => BaseColumn.HeaderText; set => BaseColumn.HeaderText = value; }
+        public int Width { get => BaseColumn.Width; set => BaseColumn.Width = value; }
+        public bool IsVisible { get => BaseColumn.Visible; set => BaseColumn.Visible = value; }
+        public bool ReadOnly { get => BaseColumn.ReadOnly; set => BaseColumn.ReadOnly = value; }
+        public bool AllowSort { get => BaseColumn.SortMode != DataGridViewColumnSortMode.NotSortable; set => BaseColumn.SortMode = value ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable; }
+        public bool WrapText { get => BaseColumn.DefaultCellStyle.WrapMode == DataGridViewTriState.True; set => BaseColumn.DefaultCellStyle.WrapMode = value ? DataGridViewTriState.True : DataGridViewTriState.False; }
+        public ContentAlignment TextAlignment { get => (ContentAlignment)BaseColumn.DefaultCellStyle.Alignment; set => BaseColumn.DefaultCellStyle.Alignment = (DataGridViewContentAlignment)value; }
         public string FormatString { get; set; }
         internal object Convert(object v)
         {
@@ -52,8 +52,8 @@ namespace Telerik.WinControls.UI
         internal DataGridViewColumnCollection Mirror;
         public GridViewDataColumn this[string name] => this.FirstOrDefault(c => c.Name == name);
         public void AddRange(params GridViewDataColumn[] columns) { foreach (var c in columns) Add(c); }
-        protected override void InsertItem(int i, GridViewDataColumn c) { base.InsertItem(i, c); Mirror.Insert(i, c.Col); }
-        protected override void RemoveItem(int i) { Mirror.Remove(this[i].Col); base.RemoveItem(i); }
+        protected override void InsertItem(int i, GridViewDataColumn c) { base.InsertItem(i, c); Mirror.Insert(i, c.BaseColumn); }
+        protected override void RemoveItem(int i) { Mirror.Remove(this[i].BaseColumn); base.RemoveItem(i); }
         protected override void SetItem(int i, GridViewDataColumn c) { RemoveItem(i); InsertItem(i, c); }
         protected override void ClearItems() { base.ClearItems(); Mirror.Clear(); }
     }
@@ -78,12 +78,12 @@ namespace Telerik.WinControls.UI
         internal GridViewCellInfo(GridViewRowInfo row, int column)
         {
             RowInfo = row; col = column;
-            Style.Update = () => { if (row.R.Index >= 0) row.Grid.InvalidateCell(col, row.R.Index); };
+            Style.Update = () => { if (row.BaseRow.Index >= 0) row.Grid.InvalidateCell(col, row.BaseRow.Index); };
         }
         public GridViewRowInfo RowInfo { get; }
         public GridViewDataColumn ColumnInfo => RowInfo.Grid.Columns[col];
         public GridViewCellStyle Style { get; } = new GridViewCellStyle();
-        public object Value { get => RowInfo.R.Cells[col].Value; set => RowInfo.R.Cells[col].Value = ColumnInfo.Convert(value); }
+        public object Value { get => RowInfo.BaseRow.Cells[col].Value; set => RowInfo.BaseRow.Cells[col].Value = ColumnInfo.Convert(value); }
     }
 
     public class GridViewCellInfoCollection
@@ -91,20 +91,20 @@ namespace Telerik.WinControls.UI
         readonly GridViewRowInfo row;
         readonly Dictionary<int, GridViewCellInfo> cells = new Dictionary<int, GridViewCellInfo>();
         internal GridViewCellInfoCollection(GridViewRowInfo r) { row = r; }
-        public int Count => row.R.Cells.Count;
+        public int Count => row.BaseRow.Cells.Count;
         public GridViewCellInfo this[int i] => cells.TryGetValue(i, out var c) ? c : cells[i] = new GridViewCellInfo(row, i);
         public GridViewCellInfo this[string name] => this[row.Grid.Columns[name].Index];
     }
 
     public class GridViewRowInfo
     {
-        internal DataGridViewRow R;
+        internal DataGridViewRow BaseRow;
         internal readonly RadGridView Grid;
         internal int index;
-        internal GridViewRowInfo(RadGridView g, DataGridViewRow r) { Grid = g; R = r; Cells = new GridViewCellInfoCollection(this); }
+        internal GridViewRowInfo(RadGridView g, DataGridViewRow r) { Grid = g; BaseRow = r; Cells = new GridViewCellInfoCollection(this); }
         public int Index => index;
         public GridViewCellInfoCollection Cells { get; }
-        public bool IsSelected { get => R.Selected; set => R.Selected = value; }
+        public bool IsSelected { get => BaseRow.Selected; set => BaseRow.Selected = value; }
     }
 
     public class GridViewDataRowInfo : GridViewRowInfo { internal GridViewDataRowInfo(RadGridView g, DataGridViewRow r) : base(g, r) { } }
@@ -125,13 +125,13 @@ namespace Telerik.WinControls.UI
             for (int k = 0; k < values.Length && k < dr.Cells.Count; k++) dr.Cells[k].Value = g.Columns[k].Convert(values[k]);
             dr.Tag = r;
             list.Add(r);
-            r.R = g.BaseRows[g.BaseRows.Add(dr)];
-            r.R.Tag = r;
+            r.BaseRow = g.BaseRows[g.BaseRows.Add(dr)];
+            r.BaseRow.Tag = r;
             return r;
         }
         public void RemoveAt(int i)
         {
-            g.BaseRows.Remove(list[i].R);
+            g.BaseRows.Remove(list[i].BaseRow);
             list.RemoveAt(i);
             for (int k = i; k < list.Count; k++) list[k].index = k;
         }
@@ -242,7 +242,7 @@ namespace Telerik.WinControls.UI
             set
             {
                 var c = base.Columns.Cast<DataGridViewColumn>().Where(k => k.Visible).OrderBy(k => k.DisplayIndex).FirstOrDefault();
-                CurrentCell = value == null || c == null ? null : value.R.Cells[c.Index];
+                CurrentCell = value == null || c == null ? null : value.BaseRow.Cells[c.Index];
             }
         }
         public bool AllowColumnReorder { get => AllowUserToOrderColumns; set => AllowUserToOrderColumns = value; }
@@ -296,9 +296,9 @@ namespace Telerik.WinControls.UI
             base.OnRowPrePaint(e);
             if (ViewCellFormatting == null || !(base.Rows[e.RowIndex].Tag is GridViewRowInfo row)) return;
             var el = Cell<GridRowHeaderCellElement>(row, -1);
-            el.Text = row.R.HeaderCell.Value as string ?? "";
+            el.Text = row.BaseRow.HeaderCell.Value as string ?? "";
             ViewCellFormatting(this, new CellFormattingEventArgs(el));
-            if (el.Text != (row.R.HeaderCell.Value as string ?? "")) row.R.HeaderCell.Value = el.Text;
+            if (el.Text != (row.BaseRow.HeaderCell.Value as string ?? "")) row.BaseRow.HeaderCell.Value = el.Text;
         }
 
         protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)

@@ -32,7 +32,7 @@ namespace FolderProtect.Tests
         }
 
         [Fact]
-        public void TargetDirectionMatchesContainedPathAndNamesTheRow()
+        public void TargetDirectoryMatchesContainedPathAndNamesTheRow()
         {
             UI.Run(() =>
             {
@@ -40,13 +40,13 @@ namespace FolderProtect.Tests
                 clsComTelerik.clsComTelerik com = new clsComTelerik.clsComTelerik();
                 RadGridView grid = Grid(new object[] { false, "Work", @"C:\Docs\Work" }, new object[] { true, "Music", @"D:\Music" });
 
-                Assert.False(com.IsIncludeTargetDirection(null, grid, 2, 1, true, @"e:\other"));
-                Assert.True(com.IsIncludeTargetDirection(null, grid, 2, 1, true, @"c:\docs"));
+                Assert.False(com.IsIncludeTargetDirectory(null, grid, 2, 1, true, @"e:\other"));
+                Assert.True(com.IsIncludeTargetDirectory(null, grid, 2, 1, true, @"c:\docs"));
                 Assert.Equal(new[] { clsLang.clsLang.msg_backup_need_not_include + "\n\nWork" }, UI.Messages);
 
                 // Only rows whose apply box is ticked take part.
-                Assert.False(com.IsIncludeTargetDirectionWithApplyCheckBox(null, grid, 0, 2, 1, false, @"c:\docs"));
-                Assert.True(com.IsIncludeTargetDirectionWithApplyCheckBox(null, grid, 0, 2, 1, false, @"d:\MUSIC"));
+                Assert.False(com.IsIncludeTargetDirectoryWithApplyCheckBox(null, grid, 0, 2, 1, false, @"c:\docs"));
+                Assert.True(com.IsIncludeTargetDirectoryWithApplyCheckBox(null, grid, 0, 2, 1, false, @"d:\MUSIC"));
                 Assert.Single(UI.Messages);
             });
         }

@@ -25,11 +25,11 @@ namespace FolderProtect.Tests
             clsSQLite.clsSQLite sqlite = OpenNewDatabase();
             try
             {
-                sqlite.SetRegisterStstus(3);
+                sqlite.SetRegisterStatus(3);
                 sqlite.SetRegisterRandomKey("RK-1");
                 sqlite.SetRegisterPassword("secret", false);
                 sqlite.SetRegisterProdInfo("info");
-                sqlite.SetRegisterStstus(5);
+                sqlite.SetRegisterStatus(5);
 
                 int status = 0;
                 string key = "", password = "", info = "";
@@ -81,21 +81,21 @@ namespace FolderProtect.Tests
             try
             {
                 Assert.False(sqlite.IsExistFolderControl());
-                Assert.False(sqlite.IsExistProcesControl());
+                Assert.False(sqlite.IsExistProcessControl());
                 Assert.False(sqlite.IsExistUSBLock());
 
                 Execute("insert into tb_predefined_folder (folderpath, denyaccess, readonly) values ('a', 0, 0)");
                 Execute("insert into tb_predefined_process (processname, deny) values ('p', 0)");
                 Execute("insert into tb_devicecontrol (lock_usb) values (2)");
                 Assert.False(sqlite.IsExistFolderControl());
-                Assert.False(sqlite.IsExistProcesControl());
+                Assert.False(sqlite.IsExistProcessControl());
                 Assert.False(sqlite.IsExistUSBLock());
 
                 Execute("insert into tb_predefined_folder (folderpath, denyaccess, readonly) values ('b', 0, 1)");
                 Execute("insert into tb_processcontrol (processname) values ('q')");
                 Execute("update tb_devicecontrol set lock_usb = 1");
                 Assert.True(sqlite.IsExistFolderControl());
-                Assert.True(sqlite.IsExistProcesControl());
+                Assert.True(sqlite.IsExistProcessControl());
                 Assert.True(sqlite.IsExistUSBLock());
             }
             finally

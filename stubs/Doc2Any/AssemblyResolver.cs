@@ -7,12 +7,12 @@ using System.Reflection;
 
 namespace Converters
 {
-    internal static class Beside
+    internal static class AssemblyResolver
     {
         /// <summary>Loads the assemblies the .exe uses from its own folder; call it before any of them is needed.</summary>
-        public static void Load()
+        public static void Register()
         {
-            string folder = Path.GetDirectoryName(typeof(Beside).Assembly.Location.Replace('\\', '/'));
+            string folder = Path.GetDirectoryName(typeof(AssemblyResolver).Assembly.Location.Replace('\\', '/'));
             AppDomain.CurrentDomain.AssemblyResolve += (s, e) =>
             {
                 string file = Path.Combine(folder, new AssemblyName(e.Name).Name + ".dll");
