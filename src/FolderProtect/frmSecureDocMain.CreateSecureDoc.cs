@@ -674,7 +674,7 @@ namespace FolderProtect
             l_dwWMPosition = WMPosition.WM_Right_Bottom;
         }
 
-        private void mnuWM_Right_Mdiile_Click(object sender, EventArgs e)
+        private void mnuWM_Right_Middle_Click(object sender, EventArgs e)
         {
             cboWMPosition.Text = clsLang.clsLang.msg_doc_wm_right_middle;
             cboWMPosition.Image = FolderProtect.Properties.Resources.wm_right_middle;

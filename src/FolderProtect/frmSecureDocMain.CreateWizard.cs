@@ -46,7 +46,7 @@ namespace FolderProtect
                         lblPaperSize.Visible = false;
                         lblPaperDirection.Visible = false;
                         cboPaperSize.Visible = false;
-                        optPortrate.Visible = false;
+                        optPortrait.Visible = false;
                         optLandscape.Visible = false;
                         l_IsImage = false;
                         // Builds a lookup token from the extension, for example "photo.PNG" gives
@@ -65,7 +65,7 @@ namespace FolderProtect
                                 lblPaperSize.Visible = true;
                                 lblPaperDirection.Visible = true;
                                 cboPaperSize.Visible = true;
-                                optPortrate.Visible = true;
+                                optPortrait.Visible = true;
                                 optLandscape.Visible = true;
                                 l_IsImage = true;
                             }
@@ -597,7 +597,7 @@ namespace FolderProtect
             else
             {
                 SecureDocData.PaperSize = (int)l_dwPaperSize;
-                SecureDocData.PaperDirection = (optPortrate.CheckState == CheckState.Checked) ? 0 : 1;
+                SecureDocData.PaperDirection = (optPortrait.CheckState == CheckState.Checked) ? 0 : 1;
             }
 
             SecureDocData.LimitDiskID = "";

@@ -139,7 +139,7 @@ namespace FolderProtect
             mnuWM_Right_Top = new Telerik.WinControls.UI.RadMenuItem();
             mnuWM_Left_Middle = new Telerik.WinControls.UI.RadMenuItem();
             mnuWM_Center_Middle = new Telerik.WinControls.UI.RadMenuItem();
-            mnuWM_Right_Mdiile = new Telerik.WinControls.UI.RadMenuItem();
+            mnuWM_Right_Middle = new Telerik.WinControls.UI.RadMenuItem();
             mnuWM_Left_Bottom = new Telerik.WinControls.UI.RadMenuItem();
             mnuWM_Center_Bottom = new Telerik.WinControls.UI.RadMenuItem();
             mnuWM_Right_Bottom = new Telerik.WinControls.UI.RadMenuItem();
@@ -181,7 +181,7 @@ namespace FolderProtect
             mnuPaper_B4 = new Telerik.WinControls.UI.RadMenuItem();
             lblContent = new Telerik.WinControls.UI.RadLabel();
             lblPaperDirection = new Telerik.WinControls.UI.RadLabel();
-            optPortrate = new Telerik.WinControls.UI.RadRadioButton();
+            optPortrait = new Telerik.WinControls.UI.RadRadioButton();
             pan00 = new System.Windows.Forms.Panel();
             cmdSelectFile = new Telerik.WinControls.UI.RadButton();
             txtSource = new Telerik.WinControls.UI.RadTextBox();
@@ -286,7 +286,7 @@ namespace FolderProtect
             intCloseAfterOpenTime_Detail = new Telerik.WinControls.UI.RadTextBox();
             txtPaperSize_Detail = new Telerik.WinControls.UI.RadTextBox();
             optLandscape_Detail = new Telerik.WinControls.UI.RadRadioButton();
-            optPortrate_Detail = new Telerik.WinControls.UI.RadRadioButton();
+            optPortrait_Detail = new Telerik.WinControls.UI.RadRadioButton();
             lblPaperDirection_Detail = new Telerik.WinControls.UI.RadLabel();
             lblPaperSize_Detail = new Telerik.WinControls.UI.RadLabel();
             chkCloseAfterOpenTime_Detail = new Telerik.WinControls.UI.RadCheckBox();
@@ -552,7 +552,7 @@ namespace FolderProtect
             ((System.ComponentModel.ISupportInitialize)(this.cboPaperSize)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblContent)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblPaperDirection)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.optPortrate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.optPortrait)).BeginInit();
             this.pan00.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cmdSelectFile)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSource)).BeginInit();
@@ -663,7 +663,7 @@ namespace FolderProtect
             ((System.ComponentModel.ISupportInitialize)(this.intCloseAfterOpenTime_Detail)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPaperSize_Detail)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.optLandscape_Detail)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.optPortrate_Detail)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.optPortrait_Detail)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblPaperDirection_Detail)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblPaperSize_Detail)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkCloseAfterOpenTime_Detail)).BeginInit();

@@ -129,7 +129,7 @@ namespace FolderProtect
             cboPaperSize.Text = clsLang.clsLang.msg_doc_paper_size_original;
             // Orientation is only used for a fixed paper size, so it is disabled for the original
             // size.
-            optPortrate.Enabled = false;
+            optPortrait.Enabled = false;
             optLandscape.Enabled = false;
             l_dwPaperSize = PaperSize.Original;
         }
@@ -137,7 +137,7 @@ namespace FolderProtect
         private void mnuPaper_A3_Click(object sender, EventArgs e)
         {
             cboPaperSize.Text = clsLang.clsLang.msg_doc_paper_size_A3;
-            optPortrate.Enabled = true;
+            optPortrait.Enabled = true;
             optLandscape.Enabled = true;
             l_dwPaperSize = PaperSize.A3;
         }
@@ -145,7 +145,7 @@ namespace FolderProtect
         private void mnuPaper_A4_Click(object sender, EventArgs e)
         {
             cboPaperSize.Text = clsLang.clsLang.msg_doc_paper_size_A4;
-            optPortrate.Enabled = true;
+            optPortrait.Enabled = true;
             optLandscape.Enabled = true;
             l_dwPaperSize = PaperSize.A4;
         }
@@ -153,7 +153,7 @@ namespace FolderProtect
         private void mnuPaper_B4_Click(object sender, EventArgs e)
         {
             cboPaperSize.Text = clsLang.clsLang.msg_doc_paper_size_B4;
-            optPortrate.Enabled = true;
+            optPortrait.Enabled = true;
             optLandscape.Enabled = true;
             l_dwPaperSize = PaperSize.B4;
         }

@@ -221,9 +221,9 @@ namespace FolderProtect
             mnuWM_Center_Middle.AccessibleName = "CenterMiddle";
             mnuWM_Center_Middle.Image = FolderProtect.Properties.Resources.wm_center_middle;
             
-            mnuWM_Right_Mdiile.AccessibleDescription = "RightMiddle";
-            mnuWM_Right_Mdiile.AccessibleName = "RightMiddle";
-            mnuWM_Right_Mdiile.Image = FolderProtect.Properties.Resources.wm_right_middle;
+            mnuWM_Right_Middle.AccessibleDescription = "RightMiddle";
+            mnuWM_Right_Middle.AccessibleName = "RightMiddle";
+            mnuWM_Right_Middle.Image = FolderProtect.Properties.Resources.wm_right_middle;
             
             mnuWM_Left_Bottom.AccessibleDescription = "LeftBottom";
             mnuWM_Left_Bottom.AccessibleName = "LeftBottom";

@@ -61,7 +61,7 @@ namespace FolderProtect
 
             mnuWM_Left_Middle.Text = clsLang.msg_doc_wm_left_middle;
             mnuWM_Center_Middle.Text = clsLang.msg_doc_wm_center_middle;
-            mnuWM_Right_Mdiile.Text = clsLang.msg_doc_wm_right_middle;
+            mnuWM_Right_Middle.Text = clsLang.msg_doc_wm_right_middle;
 
             mnuWM_Left_Bottom.Text = clsLang.msg_doc_wm_left_bottom;
             mnuWM_Center_Bottom.Text = clsLang.msg_doc_wm_center_bottom;
@@ -169,7 +169,7 @@ namespace FolderProtect
             chkExcelSheet.Text = clsLang.msg_doc_excel_sheet;
             lblPaperSize.Text = clsLang.msg_doc_paper_size;
             lblPaperDirection.Text = clsLang.msg_doc_paper_direction;
-            optPortrate.Text = clsLang.msg_doc_paper_direction_portrate;
+            optPortrait.Text = clsLang.msg_doc_paper_direction_portrate;
             optLandscape.Text = clsLang.msg_doc_paper_direction_landscape;
 
             chkIsNeedInternet.Text = clsLang.msg_doc_require_internet;
@@ -265,7 +265,7 @@ namespace FolderProtect
             chkCloseAfterOpenTime_Detail.Text = clsLang.msg_doc_close_after_open + "\n" + clsLang.msg_doc_close_apply_window;
             lblPaperSize_Detail.Text = clsLang.msg_doc_paper_size;
             lblPaperDirection_Detail.Text = clsLang.msg_doc_paper_direction;
-            optPortrate_Detail.Text = clsLang.msg_doc_paper_direction_portrate;
+            optPortrait_Detail.Text = clsLang.msg_doc_paper_direction_portrate;
             optLandscape_Detail.Text = clsLang.msg_doc_paper_direction_landscape;
             chkIsUseWM_Detail.Text = clsLang.msg_doc_is_use_watermark;
             lblWMText_Detail.Text = clsLang.msg_doc_wm_text;

@@ -421,7 +421,7 @@ namespace FolderProtect
             ((System.ComponentModel.ISupportInitialize)(this.cboPaperSize)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblContent)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblPaperDirection)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.optPortrate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.optPortrait)).EndInit();
             this.pan00.ResumeLayout(false);
             this.pan00.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cmdSelectFile)).EndInit();
@@ -540,7 +540,7 @@ namespace FolderProtect
             ((System.ComponentModel.ISupportInitialize)(this.intCloseAfterOpenTime_Detail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPaperSize_Detail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.optLandscape_Detail)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.optPortrate_Detail)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.optPortrait_Detail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblPaperDirection_Detail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lblPaperSize_Detail)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkCloseAfterOpenTime_Detail)).EndInit();

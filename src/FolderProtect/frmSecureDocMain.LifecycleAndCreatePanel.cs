@@ -462,10 +462,10 @@ namespace FolderProtect
 			cboPaperSize.Text = clsLang.clsLang.msg_doc_paper_size_original;
 			l_dwPaperSize = PaperSize.Original;
 
-			optPortrate.Enabled = false;
+			optPortrait.Enabled = false;
 			optLandscape.Enabled = false;
 
-			optPortrate.CheckState = CheckState.Checked;
+			optPortrait.CheckState = CheckState.Checked;
 			intFontSize.Value = 50;
 			chkBold.Checked = false;
 			chkItalic.Checked = false;

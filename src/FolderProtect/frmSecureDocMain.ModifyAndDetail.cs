@@ -360,7 +360,7 @@ namespace FolderProtect
             this.intMaximumPrint_Detail.Text = "";
             this.chkWrongPassword_Detail.Checked = false;
             this.txtPaperSize_Detail.Text = "";
-            this.optPortrate_Detail.CheckState = CheckState.Checked;
+            this.optPortrait_Detail.CheckState = CheckState.Checked;
             this.intWrongPassword_Detail.Text = "";
             this.chkIsReceiveLog_Detail.Checked = false;
             this.txtReceiveEMail_Detail.Text = "";
@@ -467,7 +467,7 @@ namespace FolderProtect
                 lblPaperSize_Detail.Visible = true;
                 txtPaperSize_Detail.Visible = true;
                 lblPaperDirection_Detail.Visible = true;
-                optPortrate_Detail.Visible = true;
+                optPortrait_Detail.Visible = true;
                 optLandscape_Detail.Visible = true;
 
                 switch (gListPDF_Detail[0].PaperSize)
@@ -489,7 +489,7 @@ namespace FolderProtect
                 // Direction 0 is portrait. Any other value is shown as landscape.
                 if (gListPDF_Detail[0].PaperDirection == 0)
                 {
-                    optPortrate_Detail.CheckState = CheckState.Checked;
+                    optPortrait_Detail.CheckState = CheckState.Checked;
                 }
                 else
                 {
@@ -501,7 +501,7 @@ namespace FolderProtect
                 lblPaperSize_Detail.Visible = false;
                 txtPaperSize_Detail.Visible = false;
                 lblPaperDirection_Detail.Visible = false;
-                optPortrate_Detail.Visible = false;
+                optPortrait_Detail.Visible = false;
                 optLandscape_Detail.Visible = false;
             }
 

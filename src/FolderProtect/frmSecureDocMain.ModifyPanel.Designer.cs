@@ -474,7 +474,7 @@ namespace FolderProtect
             this.pan02_Detail.Controls.Add(this.intCloseAfterOpenTime_Detail);
             this.pan02_Detail.Controls.Add(this.txtPaperSize_Detail);
             this.pan02_Detail.Controls.Add(this.optLandscape_Detail);
-            this.pan02_Detail.Controls.Add(this.optPortrate_Detail);
+            this.pan02_Detail.Controls.Add(this.optPortrait_Detail);
             this.pan02_Detail.Controls.Add(this.lblPaperDirection_Detail);
             this.pan02_Detail.Controls.Add(this.lblPaperSize_Detail);
             this.pan02_Detail.Controls.Add(this.chkCloseAfterOpenTime_Detail);
@@ -536,19 +536,19 @@ namespace FolderProtect
             this.optLandscape_Detail.Text = "Landscape";
             this.optLandscape_Detail.Visible = false;
             // 
-            // optPortrate_Detail
+            // optPortrait_Detail
             // 
-            this.optPortrate_Detail.CheckState = CheckState.Checked;
-            this.optPortrate_Detail.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.optPortrate_Detail.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.optPortrate_Detail.Location = new System.Drawing.Point(283, 278);
-            this.optPortrate_Detail.Name = "optPortrate_Detail";
-            this.optPortrate_Detail.ReadOnly = true;
-            this.optPortrate_Detail.Size = new System.Drawing.Size(68, 21);
-            this.optPortrate_Detail.TabIndex = 17;
-            this.optPortrate_Detail.Text = "Portrate";
-            this.optPortrate_Detail.ToggleState = ToggleState.On;
-            this.optPortrate_Detail.Visible = false;
+            this.optPortrait_Detail.CheckState = CheckState.Checked;
+            this.optPortrait_Detail.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.optPortrait_Detail.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.optPortrait_Detail.Location = new System.Drawing.Point(283, 278);
+            this.optPortrait_Detail.Name = "optPortrait_Detail";
+            this.optPortrait_Detail.ReadOnly = true;
+            this.optPortrait_Detail.Size = new System.Drawing.Size(68, 21);
+            this.optPortrait_Detail.TabIndex = 17;
+            this.optPortrait_Detail.Text = "Portrate";
+            this.optPortrait_Detail.ToggleState = ToggleState.On;
+            this.optPortrait_Detail.Visible = false;
             // 
             // lblPaperDirection_Detail
             // 

@@ -204,11 +204,7 @@ namespace FolderProtect
         private Telerik.WinControls.UI.RadMenuItem mnuWM_Right_Top;
         private Telerik.WinControls.UI.RadMenuItem mnuWM_Left_Middle;
         private Telerik.WinControls.UI.RadMenuItem mnuWM_Center_Middle;
-        /// <summary>
-        /// The name is used as it stands; renaming it means updating every handler and designer
-        /// reference that uses it.
-        /// </summary>
-        private Telerik.WinControls.UI.RadMenuItem mnuWM_Right_Mdiile;
+        private Telerik.WinControls.UI.RadMenuItem mnuWM_Right_Middle;
         private Telerik.WinControls.UI.RadMenuItem mnuWM_Left_Bottom;
         private Telerik.WinControls.UI.RadMenuItem mnuWM_Center_Bottom;
         private Telerik.WinControls.UI.RadMenuItem mnuWM_Right_Bottom;
@@ -221,12 +217,12 @@ namespace FolderProtect
         private Telerik.WinControls.UI.RadMenuItem mnuPaper_A3;
         private Telerik.WinControls.UI.RadMenuItem mnuPaper_A4;
         private Telerik.WinControls.UI.RadMenuItem mnuPaper_B4;
-        private Telerik.WinControls.UI.RadRadioButton optPortrate;
+        private Telerik.WinControls.UI.RadRadioButton optPortrait;
         private Telerik.WinControls.UI.RadLabel lblPaperDirection;
         private Telerik.WinControls.UI.RadRadioButton optLandscape;
         private Telerik.WinControls.UI.RadTextBox txtPaperSize_Detail;
         private Telerik.WinControls.UI.RadRadioButton optLandscape_Detail;
-        private Telerik.WinControls.UI.RadRadioButton optPortrate_Detail;
+        private Telerik.WinControls.UI.RadRadioButton optPortrait_Detail;
         private Telerik.WinControls.UI.RadLabel lblPaperDirection_Detail;
         private Telerik.WinControls.UI.RadLabel lblPaperSize_Detail;
         private Telerik.WinControls.UI.RadTextBox txtUpdateEMail;
