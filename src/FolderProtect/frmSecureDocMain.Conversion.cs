@@ -40,12 +40,12 @@ namespace FolderProtect
                 bIsTempFile = true;
             }
 
-            string szTargetFilter = Path.GetExtension(szSource).ToLower();
-            szTargetFilter = "*" + szTargetFilter;
+            string szSourceFilter = Path.GetExtension(szSource).ToLower();
+            szSourceFilter = "*" + szSourceFilter;
 
             // The trailing semicolon makes the lookups match whole entries. "*.doc;" is not found
             // inside "*.docx;", because the character after "*.doc" there is "x", not ";".
-            string szCheckFilter = szTargetFilter + ";";
+            string szCheckFilter = szSourceFilter + ";";
 
             // 혹시 이전 목적의 임시 PDF 파일이 남아 있을지 몰라 지워준다.
             if (File.Exists(szTarget))
@@ -78,7 +78,7 @@ namespace FolderProtect
                 else
                 {
                     // PDF파일에 워터마크 없는 경우,
-                    if (szTargetFilter == "*.pdf")
+                    if (szSourceFilter == "*.pdf")
                     {
                         File.Copy(szSource, szTarget, true);
                         // Both temp files are removed on this early exit as well. Otherwise they
@@ -177,11 +177,11 @@ namespace FolderProtect
 
                 // 공개키 실은 인증 암호화 키도 파라미터로 던져줌.
                 const string szDoc2ANYKEY = "DOC2ANY_LICENSE_KEY";
-                string devEnvString = "-$ " + szDoc2ANYKEY + " ";
+                string szDoc2AnyArguments = "-$ " + szDoc2ANYKEY + " ";
 
                 // Argument order is key, office flags, debug, paper size, watermark file, then the
                 // JSON file. Empty parts leave extra spaces, which separate nothing.
-                devEnvString = devEnvString + szUseOfficeParameter + " " + szDebugParam + " " + szPaperSizeInfo + " " + szDoc2AnyWaterMarkPara + " " + szDoc2AnyJSONFilePara;
+                szDoc2AnyArguments = szDoc2AnyArguments + szUseOfficeParameter + " " + szDebugParam + " " + szPaperSizeInfo + " " + szDoc2AnyWaterMarkPara + " " + szDoc2AnyJSONFilePara;
 
                 // 이전 오피스(word, excel, ppt) 인스턴스에 대해서,
                 // Process.GetProcessesByName를 통해 PID를 얻어온후, id를 List에 저장하자.
@@ -201,7 +201,7 @@ namespace FolderProtect
                 }
 
                 ProcessStartInfo prcInfo = new ProcessStartInfo(szDoc2AnyPath);
-                prcInfo.Arguments = devEnvString;
+                prcInfo.Arguments = szDoc2AnyArguments;
                 // UseShellExecute must be false for RedirectStandardError to be allowed. With
                 // true, Process.Start throws.
                 prcInfo.UseShellExecute = false;

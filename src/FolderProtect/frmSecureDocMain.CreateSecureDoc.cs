@@ -50,10 +50,10 @@ namespace FolderProtect
             WaitForm wf = new WaitForm();
             wf.Show(this);
 
-            Thread threadObj = new Thread((ThreadStart)(() =>
+            Thread threadObj = new Thread(() =>
             {
                 CreatePDF();
-            }));
+            });
             threadObj.IsBackground = true;
             threadObj.Start();
             while (threadObj.IsAlive != true) ;
@@ -122,20 +122,20 @@ namespace FolderProtect
                         string[] OfficePrevPro = new string[] { "WinWord", "Excel", "PowerPnt" };
                         for (int officeIdx = 0; officeIdx < OfficePrevPro.Count(); officeIdx++)
                         {
-                            Process[] listOfWinWord = Process.GetProcessesByName(OfficePrevPro[officeIdx]);
-                            for (int officeIdx2 = 0; officeIdx2 < listOfWinWord.Count(); officeIdx2++)
+                            Process[] listOfOfficeProc = Process.GetProcessesByName(OfficePrevPro[officeIdx]);
+                            for (int officeIdx2 = 0; officeIdx2 < listOfOfficeProc.Count(); officeIdx2++)
                             {
                                 isExistInList = false;
                                 for (int officeIdx3 = 0; officeIdx3 < OfficePrevPIDList.Count; officeIdx3++)
                                 {
-                                    if(listOfWinWord[officeIdx2].Id == OfficePrevPIDList[officeIdx3])
+                                    if(listOfOfficeProc[officeIdx2].Id == OfficePrevPIDList[officeIdx3])
                                     {
                                         isExistInList = true;
                                     }
                                 }
                                 if (isExistInList == false)
                                 {
-                                    refCommon.KillProcessByID(listOfWinWord[officeIdx2].Id, false);
+                                    refCommon.KillProcessByID(listOfOfficeProc[officeIdx2].Id, false);
                                 }
                             }
                         }
@@ -227,8 +227,8 @@ namespace FolderProtect
             #endregion " 1단계: 이전에 생성해 놨던 pdf 파일이 존재하면 삭제함 "
 
             #region " 2단계: make pdf!"
-            string DRMDll = clsGlobal.clsGlobal.g_ProgramDataProdFolder + "\\" + "MakeSecu" + "\\" + "DRMPDF.exe";
-            if (!File.Exists(DRMDll))
+            string szDRMPDFPath = clsGlobal.clsGlobal.g_ProgramDataProdFolder + "\\" + "MakeSecu" + "\\" + "DRMPDF.exe";
+            if (!File.Exists(szDRMPDFPath))
             {
                 szTemp = clsLang.clsLang.msg_doc_pdf_reinstall;
                 refCommon.ShowMyMessageBox(this, szTemp, MessageBoxButtons.OK, clsCommon.main.MessageType.Warning);
@@ -239,7 +239,7 @@ namespace FolderProtect
             // The JSON path is quoted because the temp folder can contain spaces.
             string szArgu = " -json \"" + szJSONFile + "\"";
             ProcessStartInfo startInfo = new ProcessStartInfo();
-            startInfo.FileName = DRMDll;
+            startInfo.FileName = szDRMPDFPath;
             startInfo.Arguments = szArgu;
             startInfo.UseShellExecute = false;
             startInfo.CreateNoWindow = true;
@@ -247,7 +247,7 @@ namespace FolderProtect
             // The call blocks until DRMPDF.exe exits. Only exit code 1 means the secured PDF was
             // made.
             process.WaitForExit();
-            int nLoadPage = process.ExitCode;
+            int nExitCode = process.ExitCode;
             process.Dispose();
             #endregion " 2단계: make pdf!"
 
@@ -258,7 +258,7 @@ namespace FolderProtect
             #region " 4단계: result "
             // Any other exit code is reported with its three likely causes: a password-protected
             // source, a damaged file, or a file in use.
-            if (nLoadPage != 1)
+            if (nExitCode != 1)
             {
                 szTemp = clsLang.clsLang.msg_doc_fail_to_vpdf + "\r\n\r\n";
                 szTemp += szIndent + clsLang.clsLang.msg_doc_fail_password + "\r\n";
@@ -308,10 +308,10 @@ namespace FolderProtect
             WaitForm wf = new WaitForm();
             wf.Show(this);
 
-            Thread threadObj = new Thread((ThreadStart)(() =>
+            Thread threadObj = new Thread(() =>
             {
                 CreateSecureDoc();
-            }));
+            });
             threadObj.IsBackground = true;
             threadObj.Start();
             while (threadObj.IsAlive != true) ;
@@ -426,7 +426,7 @@ namespace FolderProtect
         /// Returns true only when the file has at least one byte. It returns false after showing a
         /// message when the file is empty or its size cannot be read.
         /// </summary>
-        private bool IsFileSizeZero(string szFileName)
+        private bool IsFileSizeNonZero(string szFileName)
         {
             string szMsg = String.Empty;
             try
@@ -474,7 +474,7 @@ namespace FolderProtect
 
                 if (isProperFileForSecurePDF(openFileDialog.FileName))
                 {
-                    if (!IsFileSizeZero(openFileDialog.FileName))
+                    if (!IsFileSizeNonZero(openFileDialog.FileName))
                     {
                         return;
                     }
@@ -493,9 +493,9 @@ namespace FolderProtect
                 refCommon.ShowMyMessageBox(this, szTemp, MessageBoxButtons.OK, clsCommon.main.MessageType.Warning);
                 return;
             }
-            foreach (string szInFModFile in e.Files)
+            foreach (string szDroppedFile in e.Files)
             {
-                string szFullPathLnkFile = szInFModFile;
+                string szFullPathLnkFile = szDroppedFile;
                 if (!refCommon.checkTooLongFile(this, szFullPathLnkFile, true))
                 {
                     return;
@@ -506,16 +506,16 @@ namespace FolderProtect
                 {
                     // A shortcut is replaced by its target. If the target cannot be resolved, the
                     // .lnk path itself is checked and will normally fail the extension test.
-                    if (!refCommon.GetShortcutPath(szInFModFile, ref szFullPathLnkFile))
+                    if (!refCommon.GetShortcutPath(szDroppedFile, ref szFullPathLnkFile))
                     {
-                        szFullPathLnkFile = szInFModFile;
+                        szFullPathLnkFile = szDroppedFile;
                     }
                 }
                 if (refComFile.IsFileOrFolder(szFullPathLnkFile) == clsComFile.main.FileFolderType.File)
                 {
                     if (isProperFileForSecurePDF(szFullPathLnkFile))
                     {
-                        if (!IsFileSizeZero(szFullPathLnkFile))
+                        if (!IsFileSizeNonZero(szFullPathLnkFile))
                         {
                             return;
                         }
@@ -708,8 +708,7 @@ namespace FolderProtect
             radColorDlg.ColorDialogForm.SelectedColorLabelHeading = "SelectedColorLabelHeading";
             if (radColorDlg.ShowDialog() == DialogResult.OK)
             {
-                Color selectedColor = radColorDlg.SelectedColor;
-                cmdWMColor.BackColor = selectedColor;
+                cmdWMColor.BackColor = radColorDlg.SelectedColor;
             }
 
         }
@@ -728,8 +727,7 @@ namespace FolderProtect
             radColorDlg.ColorDialogForm.SelectedColorLabelHeading = "SelectedColorLabelHeading";
             if (radColorDlg.ShowDialog() == DialogResult.OK)
             {
-                Color selectedColor = radColorDlg.SelectedColor;
-                cmdWMColor.BackColor = selectedColor;
+                cmdWMColor.BackColor = radColorDlg.SelectedColor;
             }
         }
 
@@ -801,9 +799,9 @@ namespace FolderProtect
                 cmdViewDetail.Enabled = false;
                 return;
             }
-            // Column 4 holding "1" enables every action. Any other value, including an empty cell,
+            // IsUseInternet holding "1" enables every action. Any other value, including an empty cell,
             // leaves only Delete and View Detail available.
-            if ((String)gridViewLog.Rows[nRow].Cells[4].Value == "1")
+            if ((String)gridViewLog.Rows[nRow].Cells[gridViewLog_COL_IsUseInternet].Value == "1")
             {
                 cmdHistory.Enabled = true;
                 cmdDelete.Enabled = true;

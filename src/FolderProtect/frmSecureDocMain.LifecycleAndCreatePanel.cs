@@ -363,8 +363,6 @@ namespace FolderProtect
 			// The box must be writable for Paste to insert the image. It is set back to read-only
 			// straight after.
 			richViewerInfo.ReadOnly = false;
-			Bitmap blueimage = null;
-
 			// Inserting the image goes through the clipboard, so whatever the user had copied is
 			// copied here, format by format, and put back after the paste. The clipboard's own data
 			// object reads the live clipboard, which by then holds the image. An empty clipboard
@@ -373,8 +371,7 @@ namespace FolderProtect
 			DataObject clipboardBackup = new DataObject();
 			foreach (string format in clipboardData?.GetFormats(false) ?? new string[0])
 				clipboardBackup.SetData(format, clipboardData.GetData(format, false));
-			blueimage = Properties.Resources.doc_viewer;
-			Clipboard.SetImage(blueimage);
+			Clipboard.SetImage(Properties.Resources.doc_viewer);
 			richViewerInfo.Paste();
 
 			Clipboard.SetDataObject(clipboardBackup);
