@@ -96,22 +96,22 @@ namespace FolderProtect
 
         private void cmdViewPDF01_Click(object sender, EventArgs e)
         {
-            string szFileID = lblFile_Modify.Text + "_" + lblFileID_Modify.Text + ".PDF";
-            string szFileName = szFolderForPDF + @"\" + szFileID;
+            string szPDFFile = lblFile_Modify.Text + "_" + lblFileID_Modify.Text + ".PDF";
+            string szFileName = szFolderForPDF + @"\" + szPDFFile;
             refCommon.openPDFFile(this, "", szFileName);
         }
 
         private void cmdViewPDF02_Click(object sender, EventArgs e)
         {
-            string szFileID = lblFile_History.Text + "_" + lblFileID_History.Text + ".PDF";
-            string szFileName = szFolderForPDF + @"\" + szFileID;
+            string szPDFFile = lblFile_History.Text + "_" + lblFileID_History.Text + ".PDF";
+            string szFileName = szFolderForPDF + @"\" + szPDFFile;
             refCommon.openPDFFile(this, "", szFileName);
         }
 
         private void cmdViewPDF03_Click(object sender, EventArgs e)
         {
-            string szFileID = lblFile_Main_Detail.Text + "_" + lblFileID_Main_Detail.Text + ".PDF";
-            string szFileName = szFolderForPDF + @"\" + szFileID;
+            string szPDFFile = lblFile_Main_Detail.Text + "_" + lblFileID_Main_Detail.Text + ".PDF";
+            string szFileName = szFolderForPDF + @"\" + szPDFFile;
             refCommon.openPDFFile(this, "", szFileName);
         }
 
@@ -280,11 +280,11 @@ namespace FolderProtect
                 {
                     return;
                 }
-                string szOriginalFileName = (string)gridViewLogUser_Document.Rows[index].Cells[0].Value;
+                string szFileID = (string)gridViewLogUser_Document.Rows[index].Cells[0].Value;
                 // The file name is column 1 value + "_" + column 0 value + ".PDF", inside
                 // szFolderForPDF.
-                string szFileID = (string)e.Value + "_" + szOriginalFileName + ".PDF";
-                string szFileName = szFolderForPDF + @"\" + szFileID;
+                string szPDFFile = (string)e.Value + "_" + szFileID + ".PDF";
+                string szFileName = szFolderForPDF + @"\" + szPDFFile;
                 refCommon.openPDFFile(this, "", szFileName);
                 // Marks the clicked link as visited; the formatting handler then leaves it as it
                 // is.

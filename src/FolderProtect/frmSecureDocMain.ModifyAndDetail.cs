@@ -63,7 +63,7 @@ namespace FolderProtect
                 }
 
                 String sz_g_SerialNo = clsGlobal.clsGlobal.g_SerialNo;
-                int is_count_expire = 0;
+                int is_date_expire = 0;
                 int expire_count = 0;
                 Int64 expire_datetime = 0;
                 int expire_print_count = 0;
@@ -72,11 +72,11 @@ namespace FolderProtect
                 int is_no_clipboard = 0;
                 int is_acceptlog = 0;
 
-                // An unchecked option is sent as 0. is_count_expire becomes 1 only when a date is
+                // An unchecked option is sent as 0. is_date_expire becomes 1 only when a date is
                 // given as well.
                 if (chkExpireDate_Modify.Checked == true)
                 {
-                    is_count_expire = 1;
+                    is_date_expire = 1;
                     // Checking the expiry date without entering one stops the update here and
                     // sends nothing.
                     if (txtDate_Modify.Text == "")
@@ -202,7 +202,7 @@ namespace FolderProtect
                 bool blnRes = ChangeSecurePDFInfo(sz_g_SerialNo, //시리얼번호
                         szFileID, //파일 ID
                         expire_count, //기한 만료 횟수 설정 값
-                        is_count_expire, //기한 만료일 사용 여부
+                        is_date_expire, //기한 만료일 사용 여부
                         expire_datetime, //파일 보안 사용 만료일(1970부터 초단위 시간)
                         expire_print_count,  //최대 인쇄 횟수
                         invalid_pwd_count,  //비밀번호 입력 제한 횟수
@@ -382,7 +382,7 @@ namespace FolderProtect
             this.gridRecipient_Detail.Rows.Clear();
             this.gridRecipient_Detail.ClearSelection();
 
-            this.lblTitle_Main_Detail.Text = (String)this.gridViewLog.Rows[rIdx].Cells[g_LOG_POS_FILENAME].Value;
+            this.lblTitle_Main_Detail.Text = (String)this.gridViewLog.Rows[rIdx].Cells[g_LOG_POS_TITLE].Value;
             this.lblFile_Main_Detail.Text = (String)this.gridViewLog.Rows[rIdx].Cells[g_LOG_POS_FILENAME_DISP].Value;
             this.lblFileID_Main_Detail.Text = (String)this.gridViewLog.Rows[rIdx].Cells[g_LOG_POS_ID].Value;
             String szPDFFileName = szFolderForPDF + "\\" + lblFile_Main_Detail.Text + "_" + lblFileID_Main_Detail.Text + ".PDF";
@@ -583,24 +583,24 @@ namespace FolderProtect
                 szRepFileID = (String)this.gridViewLog.Rows[i].Cells[g_LOG_POS_ID].Value;
                 if (szRepFileID == szFileID)
                 {
-                    String msg_Owner = (String)this.gridViewLog.Rows[i].Cells[g_LOG_POS_OWNER_EX].Value;
+                    String szAlias = (String)this.gridViewLog.Rows[i].Cells[g_LOG_POS_ALIAS].Value;
                     String szRecipientID = (String)this.gridViewLog.Rows[i].Cells[g_LOG_POS_RECIPIENTID].Value;
-                    String szRecipientEx = (String)this.gridViewLog.Rows[i].Cells[g_LOG_POS_RECIPIENT_EX].Value;
+                    String szPassword = (String)this.gridViewLog.Rows[i].Cells[g_LOG_POS_PASSWORD].Value;
                     String sz_IsExpired = (String)this.gridViewLog.Rows[i].Cells[g_LOG_POS_FLAG_IS_EXPIRED].Value;
                     Bitmap bmp_IsExpired = (Bitmap)this.gridViewLog.Rows[i].Cells[g_LOG_POS_FLAG_IS_EXPIRED_IMAGE].Value;
                     String sz_IsOwnerBlock = (String)this.gridViewLog.Rows[i].Cells[g_LOG_POS_FLAG_IS_OWNER_BLOCK].Value;
                     Bitmap bmp_IsOwnerBlock = (Bitmap)this.gridViewLog.Rows[i].Cells[g_LOG_POS_FLAG_IS_OWNER_BLOCK_IMAGE].Value;
                     // Empty numeric cells stay null, so the detail grid shows them as blank
                     // instead of zero.
-                    decimal? sz_UseIntenet = null;
-                    if (this.gridViewLog.Rows[i].Cells[g_LOG_POS_USE_INTERNET].Value != null)
+                    decimal? sz_Used_count = null;
+                    if (this.gridViewLog.Rows[i].Cells[g_LOG_POS_USED_COUNT].Value != null)
                     {
-                        sz_UseIntenet = (decimal?)this.gridViewLog.Rows[i].Cells[g_LOG_POS_USE_INTERNET].Value;
+                        sz_Used_count = (decimal?)this.gridViewLog.Rows[i].Cells[g_LOG_POS_USED_COUNT].Value;
                     }
-                    decimal? sz_Open_count = null;
-                    if (this.gridViewLog.Rows[i].Cells[g_LOG_POS_OPEN_COUNT].Value != null)
+                    decimal? sz_Print_count = null;
+                    if (this.gridViewLog.Rows[i].Cells[g_LOG_POS_PRINT_COUNT].Value != null)
                     {
-                        sz_Open_count = (decimal?)this.gridViewLog.Rows[i].Cells[g_LOG_POS_OPEN_COUNT].Value;
+                        sz_Print_count = (decimal?)this.gridViewLog.Rows[i].Cells[g_LOG_POS_PRINT_COUNT].Value;
                     }
                     decimal? sz_Cum_Invalid_PW_Count = null;
                     if (this.gridViewLog.Rows[i].Cells[g_LOG_POS_CUM_INVALID_PW_COUNT].Value != null)
@@ -608,8 +608,8 @@ namespace FolderProtect
                         sz_Cum_Invalid_PW_Count = (decimal?)this.gridViewLog.Rows[i].Cells[g_LOG_POS_CUM_INVALID_PW_COUNT].Value;
                     }
 
-                    gridRecipient_Detail.Rows.Add(msg_Owner, szRecipientID, szRecipientEx
-                        , sz_IsExpired, bmp_IsExpired, sz_IsOwnerBlock, bmp_IsOwnerBlock, sz_UseIntenet, sz_Open_count, sz_Cum_Invalid_PW_Count);
+                    gridRecipient_Detail.Rows.Add(szAlias, szRecipientID, szPassword
+                        , sz_IsExpired, bmp_IsExpired, sz_IsOwnerBlock, bmp_IsOwnerBlock, sz_Used_count, sz_Print_count, sz_Cum_Invalid_PW_Count);
                 }
             }
 

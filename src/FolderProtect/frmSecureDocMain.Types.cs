@@ -229,7 +229,7 @@ namespace FolderProtect
         // The same gridViewLog cells as read and patched by the detail and modify code.
         private const int g_LOG_POS_ID = 0;
         private const int g_LOG_POS_FILENAME_DISP = 1;
-        private const int g_LOG_POS_FILENAME = 2;
+        private const int g_LOG_POS_TITLE = 2;
         private const int g_LOG_POS_EXPIRE_ENABLE = 6;
         private const int g_LOG_POS_EXPIRE_DATE = 7;
         private const int g_LOG_POS_EXPIRE_COUNT_ENABLE = 8;
@@ -240,17 +240,15 @@ namespace FolderProtect
         private const int g_LOG_POS_DENY_CLIPCOPY = 13;
         private const int g_LOG_POS_IS_RECEIVE_LOG = 14;
         private const int g_LOG_POS_IS_RECEIVE_LOG_IMAGE = 15;
-        private const int g_LOG_POS_OWNER_EX = 16;
+        private const int g_LOG_POS_ALIAS = 16;
         private const int g_LOG_POS_RECIPIENTID = 17;
-        private const int g_LOG_POS_RECIPIENT_EX = 18;
+        private const int g_LOG_POS_PASSWORD = 18;
         private const int g_LOG_POS_FLAG_IS_EXPIRED = 19;
         private const int g_LOG_POS_FLAG_IS_EXPIRED_IMAGE = 20;
         private const int g_LOG_POS_FLAG_IS_OWNER_BLOCK = 21;
         private const int g_LOG_POS_FLAG_IS_OWNER_BLOCK_IMAGE = 22;
-        // The detail grid takes these two as its UsedCount and PrintCount, so both are the
-        // decimal count columns.
-        private const int g_LOG_POS_USE_INTERNET = 23;
-        private const int g_LOG_POS_OPEN_COUNT = 24;
+        private const int g_LOG_POS_USED_COUNT = 23;
+        private const int g_LOG_POS_PRINT_COUNT = 24;
         private const int g_LOG_POS_CUM_INVALID_PW_COUNT = 25;
 
         // gridViewLogDocument_User and gridRecipient_Detail: Alias, RecipientID, Password,

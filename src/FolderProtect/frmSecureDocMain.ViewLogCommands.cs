@@ -56,14 +56,14 @@ namespace FolderProtect
                 if (str_recipientID == szRecipientID)
                 {
                     string docID = (string)gridViewLog.Rows[i].Cells[0].Value;
-                    string fileNmae = (string)gridViewLog.Rows[i].Cells[1].Value;
+                    string fileName = (string)gridViewLog.Rows[i].Cells[1].Value;
                     string fileTitle = (string)gridViewLog.Rows[i].Cells[2].Value;
                     // Cell 3 is cast without a null check, so each row is expected to carry a
                     // creation date.
                     DateTime creationDate = (DateTime)gridViewLog.Rows[i].Cells[3].Value; ;
-                    string aliasName = (string)gridViewLog.Rows[i].Cells[4].Value;
-                    System.Drawing.Bitmap photo = (System.Drawing.Bitmap)gridViewLog.Rows[i].Cells[5].Value;
-                    System.Drawing.Bitmap sign = (System.Drawing.Bitmap)gridViewLog.Rows[i].Cells[20].Value;
+                    string isUseInternet = (string)gridViewLog.Rows[i].Cells[4].Value;
+                    System.Drawing.Bitmap imgIsUseInternet = (System.Drawing.Bitmap)gridViewLog.Rows[i].Cells[5].Value;
+                    System.Drawing.Bitmap imgIsExpired = (System.Drawing.Bitmap)gridViewLog.Rows[i].Cells[20].Value;
                     string isExpireDate = (string)gridViewLog.Rows[i].Cells[6].Value;
                     DateTime? ExpireDate;
                     // Nullable cells are checked first because unboxing null to DateTime or
@@ -72,7 +72,7 @@ namespace FolderProtect
                         ExpireDate = (DateTime)gridViewLog.Rows[i].Cells[7].Value;
                     else
                         ExpireDate = null;
-                    string istExpireCount = (string)gridViewLog.Rows[i].Cells[8].Value; ;
+                    string isExpireCount = (string)gridViewLog.Rows[i].Cells[8].Value; ;
                     decimal? ExpireCount = null;
                     if (gridViewLog.Rows[i].Cells[9].Value != null)
                         ExpireCount = (decimal)gridViewLog.Rows[i].Cells[9].Value;
@@ -85,19 +85,19 @@ namespace FolderProtect
                     string isPreventClipCopy = (string)gridViewLog.Rows[i].Cells[13].Value;
 
                     // The values are added in the document grid's column order, which differs from
-                    // the main grid: the signature image from cell 20 follows the photo.
+                    // the main grid: the IsExpired image from cell 20 follows the IsUseInternet one.
                     gridViewLogUser_Document.Rows.Add(new object[]
                       {
                             docID,
-                            fileNmae, 
+                            fileName, 
                             fileTitle,
                             creationDate,
-                            aliasName,
-                            photo,
-                            sign,
+                            isUseInternet,
+                            imgIsUseInternet,
+                            imgIsExpired,
                             isExpireDate,
                             ExpireDate,
-                            istExpireCount,
+                            isExpireCount,
                             ExpireCount,
                             MaximumPrintCount,
                             isDenyPrint,
@@ -168,8 +168,8 @@ namespace FolderProtect
             szDocid = index < 0 ? "" : (string)gridViewLog.Rows[index].Cells[0].Value;
             if (szDocid.Length == 0)
                 isSelectView = false;
-            string fileTitle = index < 0 ? "" : (string)gridViewLog.Rows[index].Cells[1].Value;
-            ((Telerik.WinControls.RadItem)this.cmdViewByDocument).Text = clsLang.clsLang.msg_log_history_by_document + " : " + fileTitle;
+            string fileName = index < 0 ? "" : (string)gridViewLog.Rows[index].Cells[1].Value;
+            ((Telerik.WinControls.RadItem)this.cmdViewByDocument).Text = clsLang.clsLang.msg_log_history_by_document + " : " + fileName;
             ((Telerik.WinControls.RadElement)this.cmdViewByDocument).Enabled = isSelectView;
 
 
@@ -272,8 +272,8 @@ namespace FolderProtect
             szDocid = index < 0 ? "" : (string)gridViewLog.Rows[index].Cells[0].Value;
             if (szDocid.Length == 0)
                 isSelectDelete = false;
-            string fileTitle = index < 0 ? "" : (string)gridViewLog.Rows[index].Cells[1].Value;
-            ((Telerik.WinControls.RadItem)this.cmdDeleteByDocument).Text = clsLang.clsLang.msg_log_history_by_document + " : " + fileTitle;
+            string fileName = index < 0 ? "" : (string)gridViewLog.Rows[index].Cells[1].Value;
+            ((Telerik.WinControls.RadItem)this.cmdDeleteByDocument).Text = clsLang.clsLang.msg_log_history_by_document + " : " + fileName;
             ((Telerik.WinControls.RadElement)this.cmdDeleteByDocument).Enabled = isSelectDelete;
 
 
@@ -637,39 +637,39 @@ namespace FolderProtect
                     {
                         string AliasName = (String)gridViewLog.Rows[i].Cells[16].Value;
                         string RecipientID = (String)gridViewLog.Rows[i].Cells[17].Value;
-                        string clsUserInfo = (String)gridViewLog.Rows[i].Cells[18].Value;
-                        string DocVersion = (String)gridViewLog.Rows[i].Cells[19].Value;
-                        System.Drawing.Bitmap sign = (System.Drawing.Bitmap)gridViewLog.Rows[i].Cells[20].Value;
-                        string valueDelete = (String)gridViewLog.Rows[i].Cells[21].Value;
+                        string password = (String)gridViewLog.Rows[i].Cells[18].Value;
+                        string isExpired = (String)gridViewLog.Rows[i].Cells[19].Value;
+                        System.Drawing.Bitmap imgIsExpired = (System.Drawing.Bitmap)gridViewLog.Rows[i].Cells[20].Value;
+                        string valueOwnerBlock = (String)gridViewLog.Rows[i].Cells[21].Value;
 
-                        Decimal? valueWrongPassword = null;
+                        Decimal? valueUsedCount = null;
                         if (gridViewLog.Rows[i].Cells[23].Value != null)
-                            valueWrongPassword = (Decimal)gridViewLog.Rows[i].Cells[23].Value;
+                            valueUsedCount = (Decimal)gridViewLog.Rows[i].Cells[23].Value;
 
-                        Decimal? valueExpireCount = null;
+                        Decimal? valuePrintCount = null;
                         if (gridViewLog.Rows[i].Cells[24].Value != null)
-                            valueExpireCount = (Decimal)gridViewLog.Rows[i].Cells[24].Value;
+                            valuePrintCount = (Decimal)gridViewLog.Rows[i].Cells[24].Value;
 
-                        Decimal? valueMaximumPrint = null;
+                        Decimal? valueInvalidPWCount = null;
                         if (gridViewLog.Rows[i].Cells[25].Value != null)
-                            valueMaximumPrint = (Decimal)gridViewLog.Rows[i].Cells[25].Value;
+                            valueInvalidPWCount = (Decimal)gridViewLog.Rows[i].Cells[25].Value;
 
 
                         // The first column holds the delete flag as a bool and the second keeps
                         // the raw string. The third column always starts unchecked.
                         gridRecipient_Modify.Rows.Add(new object[]
                         {
-                                    valueDelete=="1"?true:false,
-                                    valueDelete,
+                                    valueOwnerBlock=="1"?true:false,
+                                    valueOwnerBlock,
                                     false,
                                     AliasName, 
                                     RecipientID,
-                                    clsUserInfo,
-                                    DocVersion,
-                                    sign,
-                                    valueWrongPassword,
-                                    valueExpireCount,
-                                    valueMaximumPrint
+                                    password,
+                                    isExpired,
+                                    imgIsExpired,
+                                    valueUsedCount,
+                                    valuePrintCount,
+                                    valueInvalidPWCount
                         });
                     }
                 }
