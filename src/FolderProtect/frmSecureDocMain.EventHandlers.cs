@@ -22,7 +22,7 @@ namespace FolderProtect
                 return;
             }
 
-            if (hit != null && hit.ColumnIndex == 1)
+            if (hit != null && hit.ColumnIndex == gridViewLog_COL_FileName)
             {
                 gridViewLog.Cursor = System.Windows.Forms.Cursors.Hand;
             }
@@ -84,7 +84,7 @@ namespace FolderProtect
                 return;
             }
 
-            if(hit != null && hit.ColumnIndex == 1)
+            if(hit != null && hit.ColumnIndex == gridViewLogUser_Document_COL_FileName)
             {
                 gridViewLogUser_Document.Cursor = System.Windows.Forms.Cursors.Hand;
             }
@@ -271,7 +271,7 @@ namespace FolderProtect
                 return;
             }
 
-            if(e.ColumnIndex == 1)
+            if(e.ColumnIndex == gridViewLogUser_Document_COL_FileName)
             {
                 // Uses the current row, which the double-click has just made current. A negative
                 // index means no current row, and nothing is opened.
@@ -280,7 +280,7 @@ namespace FolderProtect
                 {
                     return;
                 }
-                string szFileID = (string)gridViewLogUser_Document.Rows[index].Cells[0].Value;
+                string szFileID = (string)gridViewLogUser_Document.Rows[index].Cells[gridViewLogUser_Document_COL_UniqueNo].Value;
                 // The file name is column 1 value + "_" + column 0 value + ".PDF", inside
                 // szFolderForPDF.
                 string szPDFFile = (string)e.Value + "_" + szFileID + ".PDF";
@@ -288,8 +288,8 @@ namespace FolderProtect
                 refCommon.openPDFFile(this, "", szFileName);
                 // Marks the clicked link as visited; the formatting handler then leaves it as it
                 // is.
-                gridViewLogUser_Document.Rows[index].Cells[1].Style.Font = clsGlobal.clsGlobal.g_FontOfHyperLink;
-                gridViewLogUser_Document.Rows[index].Cells[1].Style.ForeColor = clsGlobal.clsGlobal.g_ColorOfHyperlinkClick;
+                gridViewLogUser_Document.Rows[index].Cells[gridViewLogUser_Document_COL_FileName].Style.Font = clsGlobal.clsGlobal.g_FontOfHyperLink;
+                gridViewLogUser_Document.Rows[index].Cells[gridViewLogUser_Document_COL_FileName].Style.ForeColor = clsGlobal.clsGlobal.g_ColorOfHyperlinkClick;
             }
             return;
         }
@@ -301,7 +301,7 @@ namespace FolderProtect
                 return;
             }
             
-            if(e.ColumnIndex == 1)
+            if(e.ColumnIndex == gridViewLogUser_Document_COL_FileName)
             {
                 int index = gridViewLogUser_Document.Rows.IndexOf(gridViewLogUser_Document.CurrentRow);
                 if (index < 0)
@@ -709,9 +709,9 @@ namespace FolderProtect
             {
                 if(gridRecipientList.Rows[i].IsSelected)
                 {
-                    szAlias = (string)gridRecipientList.Rows[i].Cells[1].Value;
-                    szRecipient = (string)gridRecipientList.Rows[i].Cells[2].Value;
-                    szPassword = (string)gridRecipientList.Rows[i].Cells[3].Value;
+                    szAlias = (string)gridRecipientList.Rows[i].Cells[gridRecipientList_COL_Alias].Value;
+                    szRecipient = (string)gridRecipientList.Rows[i].Cells[gridRecipientList_COL_Recipient].Value;
+                    szPassword = (string)gridRecipientList.Rows[i].Cells[gridRecipientList_COL_Password].Value;
                     break;
                 }
             }

@@ -360,8 +360,8 @@ namespace FolderProtect
             this.gridViewLog.Columns[gridViewLog_COL_DenyPrint].HeaderText = clsLang.msg_doc_deny_print;
             this.gridViewLog.Columns[gridViewLog_COL_DenyClipCopy].HeaderText = clsLang.msg_doc_deny_clip;
             // This header is also a fixed string and is never translated.
-            this.gridViewLog.Columns[gridViewLog_COL_LogDayNumber].HeaderText = "Hidden";
-            this.gridViewLog.Columns[gridViewLog_COL_MethodType].HeaderText = clsLang.msg_log_acquisition;
+            this.gridViewLog.Columns[gridViewLog_COL_IsReceiveLog].HeaderText = "Hidden";
+            this.gridViewLog.Columns[gridViewLog_COL_IsReceiveLog_Ex].HeaderText = clsLang.msg_log_acquisition;
             this.gridViewLog.Columns[gridViewLog_COL_Alias].HeaderText = clsLang.msg_doc_alias;
             this.gridViewLog.Columns[gridViewLog_COL_Recipient].HeaderText = clsLang.msg_doc_recipient;
             this.gridViewLog.Columns[gridViewLog_COL_Password].HeaderText = clsLang.msg_password;
@@ -406,8 +406,8 @@ namespace FolderProtect
             this.gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_CreateDate].HeaderText = clsLang.msg_log_create_date;
             this.gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsUseInternet].HeaderText = "..IsUseInternet (HIDE)";
             this.gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsNeedInternet].HeaderText = clsLang.msg_log_need_internet;
-            this.gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsUseExpireDate].HeaderText = clsLang.msg_log_is_expire;
-            this.gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsUseExpireDate_1].HeaderText = "..IsUseExpireDate (HIDE)";
+            this.gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_is_Expired].HeaderText = clsLang.msg_log_is_expire;
+            this.gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsUseExpireDate].HeaderText = "..IsUseExpireDate (HIDE)";
             this.gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_UseExpireDate_Date].HeaderText = clsLang.msg_expire_date;
             this.gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsUseExpireCount].HeaderText = "..IsUseExpireCount (HIDE)";
             this.gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_UseExpireCount_Count].HeaderText = clsLang.msg_expire_count;

@@ -139,60 +139,60 @@ namespace FolderProtect
                         // Columns are read by position: 4 is the recipient ID, 0 the owner-block
                         // flag and 2 the expired flag. The bool casts throw if a check cell holds
                         // null, so those columns must always carry a value.
-                        sz_RecipientID1 = (String)this.gridRecipient_Modify.Rows[i].Cells[4].Value;
-                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[0].Value == true)
+                        sz_RecipientID1 = (String)this.gridRecipient_Modify.Rows[i].Cells[gridRecipient_Modify_Recipient].Value;
+                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[gridRecipient_Modify_Deny].Value == true)
                         {
                             Flag_IsBlockOwner1 = 1;
                         }
-                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[2].Value == true)
+                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[gridRecipient_Modify_PasswordResetCount].Value == true)
                         {
                             Flag_IsExpired1 = 1;
                         }
                     }
                     else if (i == 1)
                     {
-                        sz_RecipientID2 = (String)this.gridRecipient_Modify.Rows[i].Cells[4].Value;
-                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[0].Value == true)
+                        sz_RecipientID2 = (String)this.gridRecipient_Modify.Rows[i].Cells[gridRecipient_Modify_Recipient].Value;
+                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[gridRecipient_Modify_Deny].Value == true)
                         {
                             Flag_IsBlockOwner2 = 1;
                         }
-                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[2].Value == true)
+                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[gridRecipient_Modify_PasswordResetCount].Value == true)
                         {
                             Flag_IsExpired2 = 1;
                         }
                     }
                     else if (i == 2)
                     {
-                        sz_RecipientID3 = (String)this.gridRecipient_Modify.Rows[i].Cells[4].Value;
-                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[0].Value == true)
+                        sz_RecipientID3 = (String)this.gridRecipient_Modify.Rows[i].Cells[gridRecipient_Modify_Recipient].Value;
+                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[gridRecipient_Modify_Deny].Value == true)
                         {
                             Flag_IsBlockOwner3 = 1;
                         }
-                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[2].Value == true)
+                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[gridRecipient_Modify_PasswordResetCount].Value == true)
                         {
                             Flag_IsExpired3 = 1;
                         }
                     }
                     else if (i == 3)
                     {
-                        sz_RecipientID4 = (String)this.gridRecipient_Modify.Rows[i].Cells[4].Value;
-                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[0].Value == true)
+                        sz_RecipientID4 = (String)this.gridRecipient_Modify.Rows[i].Cells[gridRecipient_Modify_Recipient].Value;
+                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[gridRecipient_Modify_Deny].Value == true)
                         {
                             Flag_IsBlockOwner4 = 1;
                         }
-                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[2].Value == true)
+                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[gridRecipient_Modify_PasswordResetCount].Value == true)
                         {
                             Flag_IsExpired4 = 1;
                         }
                     }
                     else if (i == 4)
                     {
-                        sz_RecipientID5 = (String)this.gridRecipient_Modify.Rows[i].Cells[4].Value;
-                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[0].Value == true)
+                        sz_RecipientID5 = (String)this.gridRecipient_Modify.Rows[i].Cells[gridRecipient_Modify_Recipient].Value;
+                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[gridRecipient_Modify_Deny].Value == true)
                         {
                             Flag_IsBlockOwner5 = 1;
                         }
-                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[2].Value == true)
+                        if ((bool)this.gridRecipient_Modify.Rows[i].Cells[gridRecipient_Modify_PasswordResetCount].Value == true)
                         {
                             Flag_IsExpired5 = 1;
                         }
@@ -695,7 +695,7 @@ namespace FolderProtect
                 }
             }
             //파일이 없을 시 아이콘 숨김
-            else if (e.ColumnIndex == 5 || e.ColumnIndex == g_LOG_POS_IS_RECEIVE_LOG_IMAGE)
+            else if (e.ColumnIndex == gridViewLog_COL_IsNeedInternet || e.ColumnIndex == g_LOG_POS_IS_RECEIVE_LOG_IMAGE)
             {
                 e.CellElement.Font = clsGlobal.clsGlobal.g_grid_font;
                 e.CellElement.ForeColor = clsGlobal.clsGlobal.g_grid_fontcolor;
@@ -711,8 +711,8 @@ namespace FolderProtect
                     e.CellElement.Visibility = ElementVisibility.Visible;
                 }
             }
-            else if (e.ColumnIndex == 2 || e.ColumnIndex == 3 || e.ColumnIndex == 7 || 
-                e.ColumnIndex == 9 || e.ColumnIndex == 10 || e.ColumnIndex == 11)
+            else if (e.ColumnIndex == gridViewLog_COL_Title || e.ColumnIndex == gridViewLog_COL_CreateDate || e.ColumnIndex == gridViewLog_COL_ExpireDate || 
+                e.ColumnIndex == gridViewLog_COL_ExpireCount || e.ColumnIndex == gridViewLog_COL_MaximumPrintCount || e.ColumnIndex == gridViewLog_COL_MaximumInvalidPasswordCount)
             {
                 int rIdx = this.gridViewLog.Rows.IndexOf(this.gridViewLog.CurrentRow);
                 if (rIdx < 0)

@@ -632,9 +632,9 @@ namespace FolderProtect
 
             for (int i = 0; i < this.gridRecipientList.RowCount; i++)
             {
-                alias = (string)this.gridRecipientList.Rows[i].Cells[1].Value;
-                mailaddr = (string)this.gridRecipientList.Rows[i].Cells[2].Value;
-                password = (string)this.gridRecipientList.Rows[i].Cells[3].Value;
+                alias = (string)this.gridRecipientList.Rows[i].Cells[gridRecipientList_COL_Alias].Value;
+                mailaddr = (string)this.gridRecipientList.Rows[i].Cells[gridRecipientList_COL_Recipient].Value;
+                password = (string)this.gridRecipientList.Rows[i].Cells[gridRecipientList_COL_Password].Value;
                 strAC = alias.Trim() + szACFirst + mailaddr.Trim() + szACSecond + password;
 
 
@@ -658,7 +658,7 @@ namespace FolderProtect
                 return;
             }
 
-            if(e.ColumnIndex == 8)
+            if(e.ColumnIndex == gridViewLogUser_COL_LOC_City)
             {
                 int i = gridViewLogUser.Rows.IndexOf(gridViewLogUser.CurrentRow);
 
@@ -667,12 +667,12 @@ namespace FolderProtect
                     return;
                 }
 
-                string latitude = (string)this.gridViewLogUser.Rows[i].Cells[10].Value;
-                string longitude = (string)this.gridViewLogUser.Rows[i].Cells[11].Value;
+                string latitude = (string)this.gridViewLogUser.Rows[i].Cells[gridViewLogUser_COL_LOC_Latitude].Value;
+                string longitude = (string)this.gridViewLogUser.Rows[i].Cells[gridViewLogUser_COL_LOC_Longitude].Value;
 
                 refCommon.LinkToGoogleMapPage(latitude, longitude);
-                this.gridViewLogUser.Rows[i].Cells[8].Style.Font = clsGlobal.clsGlobal.g_FontOfHyperLink;
-                this.gridViewLogUser.Rows[i].Cells[8].Style.ForeColor = clsGlobal.clsGlobal.g_ColorOfHyperlinkClick;
+                this.gridViewLogUser.Rows[i].Cells[gridViewLogUser_COL_LOC_City].Style.Font = clsGlobal.clsGlobal.g_FontOfHyperLink;
+                this.gridViewLogUser.Rows[i].Cells[gridViewLogUser_COL_LOC_City].Style.ForeColor = clsGlobal.clsGlobal.g_ColorOfHyperlinkClick;
 
             }
         }

@@ -842,7 +842,7 @@ namespace FolderProtect
 			if (index<0) return;
 
 			// Column 1 holds the recipient ID because ListOfDocument adds the alias first.
-			String sRecipientID = (string)gridViewLogDocument_User.Rows[index].Cells[1].Value;
+			String sRecipientID = (string)gridViewLogDocument_User.Rows[index].Cells[gridViewLogDocument_User_COL_Recipient].Value;
 			if (sRecipientID.Length==0) return;
 
 			gridViewLogDocument.BeginUpdate();
@@ -903,7 +903,7 @@ namespace FolderProtect
 			int index = gridViewLogUser_Document.Rows.IndexOf(gridViewLogUser_Document.CurrentRow);
 			if (index < 0) return;
 
-			String sFileID = (string)gridViewLogUser_Document.Rows[index].Cells[0].Value;
+			String sFileID = (string)gridViewLogUser_Document.Rows[index].Cells[gridViewLogUser_Document_COL_UniqueNo].Value;
 			if (sFileID.Length == 0) return;
 
 			gridViewLogUser.BeginUpdate();
@@ -971,32 +971,32 @@ namespace FolderProtect
 				// File IDs are compared exactly here.
 				for (int i = 0; i < gridViewLog.Rows.Count; i++)
 				{
-					sFileID = (string)gridViewLog.Rows[i].Cells[0].Value;
+					sFileID = (string)gridViewLog.Rows[i].Cells[gridViewLog_COL_UniqueNo].Value;
 					if (sFileID == szFileID)
 					{
 
-						string szAlias = (string)gridViewLog.Rows[i].Cells[16].Value;
-						string szRecipientID = (string)gridViewLog.Rows[i].Cells[17].Value;
-						string szPW = (string)gridViewLog.Rows[i].Cells[18].Value;
-						string szIsExpired = (string)gridViewLog.Rows[i].Cells[19].Value;
-						Bitmap imgIsExpired = (Bitmap)gridViewLog.Rows[i].Cells[20].Value;
-						string szIsOwnerBlock = (string)gridViewLog.Rows[i].Cells[21].Value;
-						Bitmap imgIsOwnerBlock = (Bitmap)gridViewLog.Rows[i].Cells[22].Value;
+						string szAlias = (string)gridViewLog.Rows[i].Cells[gridViewLog_COL_Alias].Value;
+						string szRecipientID = (string)gridViewLog.Rows[i].Cells[gridViewLog_COL_Recipient].Value;
+						string szPW = (string)gridViewLog.Rows[i].Cells[gridViewLog_COL_Password].Value;
+						string szIsExpired = (string)gridViewLog.Rows[i].Cells[gridViewLog_COL_IsExpire].Value;
+						Bitmap imgIsExpired = (Bitmap)gridViewLog.Rows[i].Cells[gridViewLog_COL_is_Expired].Value;
+						string szIsOwnerBlock = (string)gridViewLog.Rows[i].Cells[gridViewLog_COL_IsOwnerBlock].Value;
+						Bitmap imgIsOwnerBlock = (Bitmap)gridViewLog.Rows[i].Cells[gridViewLog_COL_IsOwnerBlock_Ex].Value;
 
 		
 						decimal? dwCumUsedCount = null;
 						// The null checks cover counts that were 0 and added as null. A non-null
 						// cell is cast to decimal, so the grid column must hold decimal values.
-						if (gridViewLog.Rows[i].Cells[23].Value != null)
-							dwCumUsedCount = (decimal)gridViewLog.Rows[i].Cells[23].Value;
+						if (gridViewLog.Rows[i].Cells[gridViewLog_COL_ViewCount].Value != null)
+							dwCumUsedCount = (decimal)gridViewLog.Rows[i].Cells[gridViewLog_COL_ViewCount].Value;
 
 						decimal? dwCumPrintCount = null;
-						if (gridViewLog.Rows[i].Cells[24].Value != null)
-							dwCumPrintCount = (decimal)gridViewLog.Rows[i].Cells[24].Value;
+						if (gridViewLog.Rows[i].Cells[gridViewLog_COL_PrintCount].Value != null)
+							dwCumPrintCount = (decimal)gridViewLog.Rows[i].Cells[gridViewLog_COL_PrintCount].Value;
 
 						decimal? dwCumInvalidPWCount = null;
-						if (gridViewLog.Rows[i].Cells[25].Value != null)
-							dwCumInvalidPWCount = (decimal)gridViewLog.Rows[i].Cells[25].Value;
+						if (gridViewLog.Rows[i].Cells[gridViewLog_COL_InvalidPasswordCount].Value != null)
+							dwCumInvalidPWCount = (decimal)gridViewLog.Rows[i].Cells[gridViewLog_COL_InvalidPasswordCount].Value;
 
 
 						gridViewLogDocument_User.Rows.Add(

@@ -213,8 +213,8 @@ namespace FolderProtect
         private const int gridViewLog_COL_MaximumInvalidPasswordCount = 11;
         private const int gridViewLog_COL_DenyPrint = 12;
         private const int gridViewLog_COL_DenyClipCopy = 13;
-        private const int gridViewLog_COL_LogDayNumber = 14;
-        private const int gridViewLog_COL_MethodType = 15;
+        private const int gridViewLog_COL_IsReceiveLog = 14;
+        private const int gridViewLog_COL_IsReceiveLog_Ex = 15;
         private const int gridViewLog_COL_Alias = 16;
         private const int gridViewLog_COL_Recipient = 17;
         private const int gridViewLog_COL_Password = 18;
@@ -313,8 +313,8 @@ namespace FolderProtect
         private const int gridViewLogUser_Document_COL_CreateDate = 3;
         private const int gridViewLogUser_Document_COL_IsUseInternet = 4;
         private const int gridViewLogUser_Document_COL_IsNeedInternet = 5;
-        private const int gridViewLogUser_Document_COL_IsUseExpireDate = 6;
-        private const int gridViewLogUser_Document_COL_IsUseExpireDate_1 = 7;
+        private const int gridViewLogUser_Document_COL_is_Expired = 6;
+        private const int gridViewLogUser_Document_COL_IsUseExpireDate = 7;
         private const int gridViewLogUser_Document_COL_UseExpireDate_Date = 8;
         private const int gridViewLogUser_Document_COL_IsUseExpireCount = 9;
         private const int gridViewLogUser_Document_COL_UseExpireCount_Count = 10;

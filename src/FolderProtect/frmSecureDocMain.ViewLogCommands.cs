@@ -52,37 +52,37 @@ namespace FolderProtect
 
                 // Cell 17 holds the recipient ID. Every row of the main grid is scanned, so all
                 // documents sent to this recipient are collected, not only the neighbouring rows.
-                str_recipientID = (string)gridViewLog.Rows[i].Cells[17].Value;
+                str_recipientID = (string)gridViewLog.Rows[i].Cells[gridViewLog_COL_Recipient].Value;
                 if (str_recipientID == szRecipientID)
                 {
-                    string docID = (string)gridViewLog.Rows[i].Cells[0].Value;
-                    string fileName = (string)gridViewLog.Rows[i].Cells[1].Value;
-                    string fileTitle = (string)gridViewLog.Rows[i].Cells[2].Value;
+                    string docID = (string)gridViewLog.Rows[i].Cells[gridViewLog_COL_UniqueNo].Value;
+                    string fileName = (string)gridViewLog.Rows[i].Cells[gridViewLog_COL_FileName].Value;
+                    string fileTitle = (string)gridViewLog.Rows[i].Cells[gridViewLog_COL_Title].Value;
                     // Cell 3 is cast without a null check, so each row is expected to carry a
                     // creation date.
-                    DateTime creationDate = (DateTime)gridViewLog.Rows[i].Cells[3].Value; ;
-                    string isUseInternet = (string)gridViewLog.Rows[i].Cells[4].Value;
-                    System.Drawing.Bitmap imgIsUseInternet = (System.Drawing.Bitmap)gridViewLog.Rows[i].Cells[5].Value;
-                    System.Drawing.Bitmap imgIsExpired = (System.Drawing.Bitmap)gridViewLog.Rows[i].Cells[20].Value;
-                    string isExpireDate = (string)gridViewLog.Rows[i].Cells[6].Value;
+                    DateTime creationDate = (DateTime)gridViewLog.Rows[i].Cells[gridViewLog_COL_CreateDate].Value; ;
+                    string isUseInternet = (string)gridViewLog.Rows[i].Cells[gridViewLog_COL_IsUseInternet].Value;
+                    System.Drawing.Bitmap imgIsUseInternet = (System.Drawing.Bitmap)gridViewLog.Rows[i].Cells[gridViewLog_COL_IsNeedInternet].Value;
+                    System.Drawing.Bitmap imgIsExpired = (System.Drawing.Bitmap)gridViewLog.Rows[i].Cells[gridViewLog_COL_is_Expired].Value;
+                    string isExpireDate = (string)gridViewLog.Rows[i].Cells[gridViewLog_COL_IsUseExpireDate].Value;
                     DateTime? ExpireDate;
                     // Nullable cells are checked first because unboxing null to DateTime or
                     // decimal throws.
-                    if (gridViewLog.Rows[i].Cells[7].Value != null)
-                        ExpireDate = (DateTime)gridViewLog.Rows[i].Cells[7].Value;
+                    if (gridViewLog.Rows[i].Cells[gridViewLog_COL_ExpireDate].Value != null)
+                        ExpireDate = (DateTime)gridViewLog.Rows[i].Cells[gridViewLog_COL_ExpireDate].Value;
                     else
                         ExpireDate = null;
-                    string isExpireCount = (string)gridViewLog.Rows[i].Cells[8].Value; ;
+                    string isExpireCount = (string)gridViewLog.Rows[i].Cells[gridViewLog_COL_IsUseExpireCount].Value; ;
                     decimal? ExpireCount = null;
-                    if (gridViewLog.Rows[i].Cells[9].Value != null)
-                        ExpireCount = (decimal)gridViewLog.Rows[i].Cells[9].Value;
+                    if (gridViewLog.Rows[i].Cells[gridViewLog_COL_ExpireCount].Value != null)
+                        ExpireCount = (decimal)gridViewLog.Rows[i].Cells[gridViewLog_COL_ExpireCount].Value;
 
                     decimal? MaximumPrintCount = null;
-                    if (gridViewLog.Rows[i].Cells[10].Value != null)
-                        MaximumPrintCount = (decimal)gridViewLog.Rows[i].Cells[10].Value;
+                    if (gridViewLog.Rows[i].Cells[gridViewLog_COL_MaximumPrintCount].Value != null)
+                        MaximumPrintCount = (decimal)gridViewLog.Rows[i].Cells[gridViewLog_COL_MaximumPrintCount].Value;
 
-                    string isDenyPrint = (string)gridViewLog.Rows[i].Cells[12].Value;
-                    string isPreventClipCopy = (string)gridViewLog.Rows[i].Cells[13].Value;
+                    string isDenyPrint = (string)gridViewLog.Rows[i].Cells[gridViewLog_COL_DenyPrint].Value;
+                    string isPreventClipCopy = (string)gridViewLog.Rows[i].Cells[gridViewLog_COL_DenyClipCopy].Value;
 
                     // The values are added in the document grid's column order, which differs from
                     // the main grid: the IsExpired image from cell 20 follows the IsUseInternet one.
@@ -165,10 +165,10 @@ namespace FolderProtect
             }
 
             // A row with an empty document ID leaves the history-by-document item disabled.
-            szDocid = index < 0 ? "" : (string)gridViewLog.Rows[index].Cells[0].Value;
+            szDocid = index < 0 ? "" : (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_UniqueNo].Value;
             if (szDocid.Length == 0)
                 isSelectView = false;
-            string fileName = index < 0 ? "" : (string)gridViewLog.Rows[index].Cells[1].Value;
+            string fileName = index < 0 ? "" : (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_FileName].Value;
             ((Telerik.WinControls.RadItem)this.cmdViewByDocument).Text = clsLang.clsLang.msg_log_history_by_document + " : " + fileName;
             ((Telerik.WinControls.RadElement)this.cmdViewByDocument).Enabled = isSelectView;
 
@@ -180,7 +180,7 @@ namespace FolderProtect
             {
                 isSelectView = false;
             }
-            szRecipient = index < 0 ? "" : (string)gridViewLog.Rows[index].Cells[17].Value;
+            szRecipient = index < 0 ? "" : (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_Recipient].Value;
             if (szRecipient.Length == 0)
                 isSelectView = false;
             ((Telerik.WinControls.RadItem)this.cmdViewByUser).Text = clsLang.clsLang.msg_log_history_by_recipient + " : " + szRecipient;
@@ -197,15 +197,15 @@ namespace FolderProtect
             {
                 return;
             }
-            szDocid = (string)gridViewLog.Rows[index].Cells[0].Value;
+            szDocid = (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_UniqueNo].Value;
             if (szDocid.Length == 0)
             {
                 return;
             }
 
-            lblTitle_History.Text = (string)gridViewLog.Rows[index].Cells[2].Value;
-            lblFile_History.Text = (string)gridViewLog.Rows[index].Cells[1].Value;
-            lblFileID_History.Text = (string)gridViewLog.Rows[index].Cells[0].Value;
+            lblTitle_History.Text = (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_Title].Value;
+            lblFile_History.Text = (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_FileName].Value;
+            lblFileID_History.Text = (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_UniqueNo].Value;
 
             // A local copy is looked up as folder, file name, underscore, file ID and ".PDF". For
             // example, file "Report" with ID "A12" gives Report_A12.PDF in szFolderForPDF. The
@@ -236,15 +236,15 @@ namespace FolderProtect
                 return;
             }
             // Cell 16 holds the alias name and cell 17 the recipient ID.
-            string AliasName = (string)gridViewLog.Rows[index].Cells[16].Value;
-            string RecipientID = (string)gridViewLog.Rows[index].Cells[17].Value;
+            string AliasName = (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_Alias].Value;
+            string RecipientID = (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_Recipient].Value;
             if (RecipientID.Length == 0)
             {
                 return;
             }
 
-            lblRecipient_Title_Document.Text = clsLang.clsLang.msg_doc_recipient + "  :  " + (string)gridViewLog.Rows[index].Cells[17].Value;
-            lblAlias_Title_Document.Text = clsLang.clsLang.msg_doc_alias + "  :  " + (string)gridViewLog.Rows[index].Cells[16].Value;
+            lblRecipient_Title_Document.Text = clsLang.clsLang.msg_doc_recipient + "  :  " + (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_Recipient].Value;
+            lblAlias_Title_Document.Text = clsLang.clsLang.msg_doc_alias + "  :  " + (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_Alias].Value;
 
             EnableDisable_Search(false);
             ListOfUser(clsGlobal.clsGlobal.g_SerialNo, RecipientID, AliasName);
@@ -269,10 +269,10 @@ namespace FolderProtect
             {
                 isSelectDelete = false;
             }
-            szDocid = index < 0 ? "" : (string)gridViewLog.Rows[index].Cells[0].Value;
+            szDocid = index < 0 ? "" : (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_UniqueNo].Value;
             if (szDocid.Length == 0)
                 isSelectDelete = false;
-            string fileName = index < 0 ? "" : (string)gridViewLog.Rows[index].Cells[1].Value;
+            string fileName = index < 0 ? "" : (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_FileName].Value;
             ((Telerik.WinControls.RadItem)this.cmdDeleteByDocument).Text = clsLang.clsLang.msg_log_history_by_document + " : " + fileName;
             ((Telerik.WinControls.RadElement)this.cmdDeleteByDocument).Enabled = isSelectDelete;
 
@@ -284,7 +284,7 @@ namespace FolderProtect
             {
                 isSelectDelete = false;
             }
-            szRecipient = index < 0 ? "" : (string)gridViewLog.Rows[index].Cells[17].Value;
+            szRecipient = index < 0 ? "" : (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_Recipient].Value;
             if (szRecipient.Length == 0)
                 isSelectDelete = false;
             ((Telerik.WinControls.RadItem)this.cmdDeleteByUser).Text = clsLang.clsLang.msg_log_history_by_recipient + " : " + szRecipient;
@@ -303,7 +303,7 @@ namespace FolderProtect
             {
                 return;
             }
-            szDocid = (string)gridViewLog.Rows[index].Cells[0].Value;
+            szDocid = (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_UniqueNo].Value;
             if (szDocid.Length == 0)
             {
                 return;
@@ -335,7 +335,7 @@ namespace FolderProtect
                 {
                     if (i >= 0 && i < gridViewLog.RowCount)
                     {
-                        String t = (String)gridViewLog.Rows[i].Cells[0].Value;
+                        String t = (String)gridViewLog.Rows[i].Cells[gridViewLog_COL_UniqueNo].Value;
                         if (t == szDocid)
                         {
                             gridViewLog.Rows.RemoveAt(i);
@@ -358,12 +358,12 @@ namespace FolderProtect
             {
                 return;
             }
-            szDocid = (string)gridViewLog.Rows[index].Cells[0].Value;
+            szDocid = (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_UniqueNo].Value;
             if (szDocid.Length == 0)
             {
                 return;
             }
-            szRecipient = (string)gridViewLog.Rows[index].Cells[17].Value;
+            szRecipient = (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_Recipient].Value;
             if (szRecipient.Length == 0)
             {
                 return;
@@ -395,7 +395,7 @@ namespace FolderProtect
                 {
                     if (i >= 0 && i < gridViewLog.RowCount)
                     {
-                        String t = (String)gridViewLog.Rows[i].Cells[0].Value;
+                        String t = (String)gridViewLog.Rows[i].Cells[gridViewLog_COL_UniqueNo].Value;
                         if (t == szDocid)
                         {
                             if (iFindStartIndex == -1) iFindStartIndex = i;
@@ -411,7 +411,7 @@ namespace FolderProtect
                     gridViewLog.BeginUpdate();
                     // Cells 16 to 25 hold the per-recipient values; lower cells hold the document
                     // values shared by the run.
-                    for (int c = 16; c <= 25; c++)
+                    for (int c = gridViewLog_COL_Alias; c <= gridViewLog_COL_InvalidPasswordCount; c++)
                     {
                         gridViewLog.Rows[iFindStartIndex].Cells[c].Value = gridViewLog.Rows[index + 1].Cells[c].Value;
                     }
@@ -498,16 +498,16 @@ namespace FolderProtect
             {
                 return;
             }
-            szDocid = (string)gridViewLog.Rows[index].Cells[0].Value;
+            szDocid = (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_UniqueNo].Value;
             if (szDocid.Length == 0)
             {
                 return;
             }
 
 
-            lblTitle_Modify.Text = (string)gridViewLog.Rows[index].Cells[2].Value;
-            lblFile_Modify.Text = (string)gridViewLog.Rows[index].Cells[1].Value;
-            lblFileID_Modify.Text = (string)gridViewLog.Rows[index].Cells[0].Value;
+            lblTitle_Modify.Text = (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_Title].Value;
+            lblFile_Modify.Text = (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_FileName].Value;
+            lblFileID_Modify.Text = (string)gridViewLog.Rows[index].Cells[gridViewLog_COL_UniqueNo].Value;
 
             String szFilePath = szFolderForPDF + "\\" + lblFile_Modify.Text + "_" + lblFileID_Modify.Text + ".PDF";
             if (System.IO.File.Exists(szFilePath) == true)
@@ -522,11 +522,11 @@ namespace FolderProtect
 
             // Cells 6, 8, 12, 13 and 14 are flags stored as the string "1" for on. Any other
             // value, including null, counts as off.
-            if ((String)gridViewLog.Rows[index].Cells[6].Value == "1")
+            if ((String)gridViewLog.Rows[index].Cells[gridViewLog_COL_IsUseExpireDate].Value == "1")
             {
                 chkExpireDate_Modify.Checked = true;
-                if (gridViewLog.Rows[index].Cells[7].Value != null)
-                    txtDate_Modify.Value = (DateTime)gridViewLog.Rows[index].Cells[7].Value;
+                if (gridViewLog.Rows[index].Cells[gridViewLog_COL_ExpireDate].Value != null)
+                    txtDate_Modify.Value = (DateTime)gridViewLog.Rows[index].Cells[gridViewLog_COL_ExpireDate].Value;
                 else
                     txtDate_Modify.SetToNullValue();
             }
@@ -537,12 +537,12 @@ namespace FolderProtect
             }
 
 
-            if ((String)gridViewLog.Rows[index].Cells[8].Value == "1")
+            if ((String)gridViewLog.Rows[index].Cells[gridViewLog_COL_IsUseExpireCount].Value == "1")
             {
                 chkExpireCount_Modify.Checked = true;
-                if (gridViewLog.Rows[index].Cells[9].Value != null)
+                if (gridViewLog.Rows[index].Cells[gridViewLog_COL_ExpireCount].Value != null)
                 {
-                    intExpireCount_Modify.Value = (Decimal)gridViewLog.Rows[index].Cells[9].Value;
+                    intExpireCount_Modify.Value = (Decimal)gridViewLog.Rows[index].Cells[gridViewLog_COL_ExpireCount].Value;
                 }
                 else
                     intExpireCount_Modify.Value = 10;
@@ -556,10 +556,10 @@ namespace FolderProtect
 
             // The print limit and the wrong-password limit have no flag cell. A non-null value in
             // cell 10 or 11 alone turns the option on.
-            if (gridViewLog.Rows[index].Cells[10].Value != null)
+            if (gridViewLog.Rows[index].Cells[gridViewLog_COL_MaximumPrintCount].Value != null)
             {
                 chkMaximumPrint_Modify.Checked = true;
-                intMaximumPrint_Modify.Value = (Decimal)gridViewLog.Rows[index].Cells[10].Value;
+                intMaximumPrint_Modify.Value = (Decimal)gridViewLog.Rows[index].Cells[gridViewLog_COL_MaximumPrintCount].Value;
             }
             else
             {
@@ -569,10 +569,10 @@ namespace FolderProtect
 
 
 
-            if (gridViewLog.Rows[index].Cells[11].Value != null)
+            if (gridViewLog.Rows[index].Cells[gridViewLog_COL_MaximumInvalidPasswordCount].Value != null)
             {
                 chkWrongPassword_Modify.Checked = true;
-                intWrongPassword_Modify.Value = (Decimal)gridViewLog.Rows[index].Cells[11].Value;
+                intWrongPassword_Modify.Value = (Decimal)gridViewLog.Rows[index].Cells[gridViewLog_COL_MaximumInvalidPasswordCount].Value;
             }
             else
             {
@@ -581,7 +581,7 @@ namespace FolderProtect
             }
 
 
-            if ((String)gridViewLog.Rows[index].Cells[14].Value == "1")
+            if ((String)gridViewLog.Rows[index].Cells[gridViewLog_COL_IsReceiveLog].Value == "1")
             {
                 chkIsReceiveLog_Modify.Checked = true;
                 // The e-mail box is filled with the global address whether log mail is on or off.
@@ -595,7 +595,7 @@ namespace FolderProtect
             }
 
 
-            if ((String)gridViewLog.Rows[index].Cells[12].Value == "1")
+            if ((String)gridViewLog.Rows[index].Cells[gridViewLog_COL_DenyPrint].Value == "1")
             {
                 chkDenyPrint_Modify.Checked = true;
             }
@@ -605,7 +605,7 @@ namespace FolderProtect
             }
 
 
-            if ((String)gridViewLog.Rows[index].Cells[13].Value == "1")
+            if ((String)gridViewLog.Rows[index].Cells[gridViewLog_COL_DenyClipCopy].Value == "1")
             {
                 chkDenyClipCopy_Modify.Checked = true;
             }
@@ -632,27 +632,27 @@ namespace FolderProtect
             {
                 if (i >= 0 && i < gridViewLog.RowCount)
                 {
-                    String t = (String)gridViewLog.Rows[i].Cells[0].Value;
+                    String t = (String)gridViewLog.Rows[i].Cells[gridViewLog_COL_UniqueNo].Value;
                     if (t == szDocid)
                     {
-                        string AliasName = (String)gridViewLog.Rows[i].Cells[16].Value;
-                        string RecipientID = (String)gridViewLog.Rows[i].Cells[17].Value;
-                        string password = (String)gridViewLog.Rows[i].Cells[18].Value;
-                        string isExpired = (String)gridViewLog.Rows[i].Cells[19].Value;
-                        System.Drawing.Bitmap imgIsExpired = (System.Drawing.Bitmap)gridViewLog.Rows[i].Cells[20].Value;
-                        string valueOwnerBlock = (String)gridViewLog.Rows[i].Cells[21].Value;
+                        string AliasName = (String)gridViewLog.Rows[i].Cells[gridViewLog_COL_Alias].Value;
+                        string RecipientID = (String)gridViewLog.Rows[i].Cells[gridViewLog_COL_Recipient].Value;
+                        string password = (String)gridViewLog.Rows[i].Cells[gridViewLog_COL_Password].Value;
+                        string isExpired = (String)gridViewLog.Rows[i].Cells[gridViewLog_COL_IsExpire].Value;
+                        System.Drawing.Bitmap imgIsExpired = (System.Drawing.Bitmap)gridViewLog.Rows[i].Cells[gridViewLog_COL_is_Expired].Value;
+                        string valueOwnerBlock = (String)gridViewLog.Rows[i].Cells[gridViewLog_COL_IsOwnerBlock].Value;
 
                         Decimal? valueUsedCount = null;
-                        if (gridViewLog.Rows[i].Cells[23].Value != null)
-                            valueUsedCount = (Decimal)gridViewLog.Rows[i].Cells[23].Value;
+                        if (gridViewLog.Rows[i].Cells[gridViewLog_COL_ViewCount].Value != null)
+                            valueUsedCount = (Decimal)gridViewLog.Rows[i].Cells[gridViewLog_COL_ViewCount].Value;
 
                         Decimal? valuePrintCount = null;
-                        if (gridViewLog.Rows[i].Cells[24].Value != null)
-                            valuePrintCount = (Decimal)gridViewLog.Rows[i].Cells[24].Value;
+                        if (gridViewLog.Rows[i].Cells[gridViewLog_COL_PrintCount].Value != null)
+                            valuePrintCount = (Decimal)gridViewLog.Rows[i].Cells[gridViewLog_COL_PrintCount].Value;
 
                         Decimal? valueInvalidPWCount = null;
-                        if (gridViewLog.Rows[i].Cells[25].Value != null)
-                            valueInvalidPWCount = (Decimal)gridViewLog.Rows[i].Cells[25].Value;
+                        if (gridViewLog.Rows[i].Cells[gridViewLog_COL_InvalidPasswordCount].Value != null)
+                            valueInvalidPWCount = (Decimal)gridViewLog.Rows[i].Cells[gridViewLog_COL_InvalidPasswordCount].Value;
 
 
                         // The first column holds the delete flag as a bool and the second keeps
