@@ -472,16 +472,16 @@ namespace FolderProtect
 
                 switch (gListPDF_Detail[0].PaperSize)
                 {
-                    case 1:
+                    case (int)PaperSize.Original:
                         this.txtPaperSize_Detail.Text = clsLang.clsLang.msg_doc_paper_size_original;
                         break;
-                    case 2:
+                    case (int)PaperSize.A3:
                         this.txtPaperSize_Detail.Text = clsLang.clsLang.msg_doc_paper_size_A3;
                         break;
-                    case 3:
+                    case (int)PaperSize.A4:
                         this.txtPaperSize_Detail.Text = clsLang.clsLang.msg_doc_paper_size_A4;
                         break;
-                    case 4:
+                    case (int)PaperSize.B4:
                         this.txtPaperSize_Detail.Text = clsLang.clsLang.msg_doc_paper_size_B4;
                         break;
     }
@@ -527,34 +527,34 @@ namespace FolderProtect
 
                 switch (gListPDF_Detail[0].WM_stamp_text_position)
                 {
-                    case 1:         //Left Top
+                    case (int)WMPosition.WM_Left_Top:
                         this.txtWMPosition_Detail.Text = clsLang.clsLang.msg_doc_wm_left_top;
                         break;
-                    case 2:         //Center Top
+                    case (int)WMPosition.WM_Center_Top:
                         this.txtWMPosition_Detail.Text = clsLang.clsLang.msg_doc_wm_center_top;
                         break;
-                    case 3:        //Right Top
+                    case (int)WMPosition.WM_Right_Top:
                         this.txtWMPosition_Detail.Text = clsLang.clsLang.msg_doc_wm_right_top;
                         break;
-                    case 4:         //Right Middle
+                    case (int)WMPosition.WM_Right_Middle:
                         this.txtWMPosition_Detail.Text = clsLang.clsLang.msg_doc_wm_right_middle;
                         break;
-                    case 5:         //Right Bottom
+                    case (int)WMPosition.WM_Right_Bottom:
                         this.txtWMPosition_Detail.Text = clsLang.clsLang.msg_doc_wm_right_bottom;
                         break;
-                    case 6:        //Center Bottom
+                    case (int)WMPosition.WM_Center_Bottom:
                         this.txtWMPosition_Detail.Text = clsLang.clsLang.msg_doc_wm_center_bottom;
                         break;
-                    case 7:        //Left Bottom
+                    case (int)WMPosition.WM_Left_Bottom:
                         this.txtWMPosition_Detail.Text = clsLang.clsLang.msg_doc_wm_left_bottom;
                         break;
-                    case 8:        //Left Middle
+                    case (int)WMPosition.WM_Left_Middle:
                         this.txtWMPosition_Detail.Text = clsLang.clsLang.msg_doc_wm_left_middle;
                         break;
-                    case 9:         //Center Middle
+                    case (int)WMPosition.WM_Center_Middle:
                         this.txtWMPosition_Detail.Text = clsLang.clsLang.msg_doc_wm_center_middle;
                         break;
-                    case 10:         //Diagonal
+                    case (int)WMPosition.WM_Diagonal:
                         this.txtWMPosition_Detail.Text = clsLang.clsLang.msg_doc_wm_diagonal;
                         break;
                 }
