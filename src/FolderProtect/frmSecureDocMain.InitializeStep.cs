@@ -268,125 +268,125 @@ namespace FolderProtect
             this.dateTo.Value = dtTo;
 
             //Document  
-            gridViewLog.Columns[0].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_UniqueNo].ReadOnly = true;
             // Every log column is read-only. These calls index columns by position, so the grid
             // must have at least 26 columns, in the order set in the designer.
-            gridViewLog.Columns[1].ReadOnly = true;
-            gridViewLog.Columns[2].ReadOnly = true;
-            gridViewLog.Columns[3].ReadOnly = true;
-            gridViewLog.Columns[4].ReadOnly = true;
-            gridViewLog.Columns[5].ReadOnly = true;
-            gridViewLog.Columns[6].ReadOnly = true;
-            gridViewLog.Columns[7].ReadOnly = true;
-            gridViewLog.Columns[8].ReadOnly = true;
-            gridViewLog.Columns[9].ReadOnly = true;
-            gridViewLog.Columns[10].ReadOnly = true;
-            gridViewLog.Columns[11].ReadOnly = true;
-            gridViewLog.Columns[12].ReadOnly = true;
-            gridViewLog.Columns[13].ReadOnly = true;
-            gridViewLog.Columns[14].ReadOnly = true;
-            gridViewLog.Columns[15].ReadOnly = true;
-            gridViewLog.Columns[16].ReadOnly = true;
-            gridViewLog.Columns[17].ReadOnly = true;
-            gridViewLog.Columns[18].ReadOnly = true;
-            gridViewLog.Columns[19].ReadOnly = true;
-            gridViewLog.Columns[20].ReadOnly = true;
-            gridViewLog.Columns[21].ReadOnly = true;
-            gridViewLog.Columns[22].ReadOnly = true;
-            gridViewLog.Columns[23].ReadOnly = true;
-            gridViewLog.Columns[24].ReadOnly = true;
-            gridViewLog.Columns[25].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_FileName].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_Title].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_CreateDate].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_IsUseInternet].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_IsNeedInternet].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_IsUseExpireDate].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_ExpireDate].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_IsUseExpireCount].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_ExpireCount].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_MaximumPrintCount].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_MaximumInvalidPasswordCount].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_DenyPrint].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_DenyClipCopy].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_IsReceiveLog].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_IsReceiveLog_Ex].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_Alias].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_Recipient].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_Password].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_IsExpire].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_is_Expired].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_IsOwnerBlock].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_IsOwnerBlock_Ex].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_ViewCount].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_PrintCount].ReadOnly = true;
+            gridViewLog.Columns[gridViewLog_COL_InvalidPasswordCount].ReadOnly = true;
 
             // Column 0 is shown only in debug mode.
             if (l_isDebug)
-                gridViewLog.Columns[0].IsVisible = true;
+                gridViewLog.Columns[gridViewLog_COL_UniqueNo].IsVisible = true;
             else
-                gridViewLog.Columns[0].IsVisible = false;
+                gridViewLog.Columns[gridViewLog_COL_UniqueNo].IsVisible = false;
 
             // Hidden columns stay in the Columns collection, so the indices used here do not
             // shift. Their widths of 10 below apply only if they are shown again.
-            gridViewLog.Columns[4].IsVisible = false;
-            gridViewLog.Columns[6].IsVisible = false;
-            gridViewLog.Columns[8].IsVisible = false;
-            gridViewLog.Columns[10].IsVisible = false;
-            gridViewLog.Columns[11].IsVisible = false;
-            gridViewLog.Columns[12].IsVisible = false;
-            gridViewLog.Columns[13].IsVisible = false;
-            gridViewLog.Columns[14].IsVisible = false;
-            gridViewLog.Columns[19].IsVisible = false;
-            gridViewLog.Columns[21].IsVisible = false;
-            gridViewLog.Columns[24].IsVisible = false;
-            gridViewLog.Columns[25].IsVisible = false;
+            gridViewLog.Columns[gridViewLog_COL_IsUseInternet].IsVisible = false;
+            gridViewLog.Columns[gridViewLog_COL_IsUseExpireDate].IsVisible = false;
+            gridViewLog.Columns[gridViewLog_COL_IsUseExpireCount].IsVisible = false;
+            gridViewLog.Columns[gridViewLog_COL_MaximumPrintCount].IsVisible = false;
+            gridViewLog.Columns[gridViewLog_COL_MaximumInvalidPasswordCount].IsVisible = false;
+            gridViewLog.Columns[gridViewLog_COL_DenyPrint].IsVisible = false;
+            gridViewLog.Columns[gridViewLog_COL_DenyClipCopy].IsVisible = false;
+            gridViewLog.Columns[gridViewLog_COL_IsReceiveLog].IsVisible = false;
+            gridViewLog.Columns[gridViewLog_COL_IsExpire].IsVisible = false;
+            gridViewLog.Columns[gridViewLog_COL_IsOwnerBlock].IsVisible = false;
+            gridViewLog.Columns[gridViewLog_COL_PrintCount].IsVisible = false;
+            gridViewLog.Columns[gridViewLog_COL_InvalidPasswordCount].IsVisible = false;
 
-            gridViewLog.Columns[3].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            gridViewLog.Columns[5].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            gridViewLog.Columns[7].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            gridViewLog.Columns[9].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
-            gridViewLog.Columns[10].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
-            gridViewLog.Columns[11].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
-            gridViewLog.Columns[15].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            gridViewLog.Columns[20].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            gridViewLog.Columns[22].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            gridViewLog.Columns[23].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
-            gridViewLog.Columns[24].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
-            gridViewLog.Columns[25].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            gridViewLog.Columns[gridViewLog_COL_CreateDate].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewLog.Columns[gridViewLog_COL_IsNeedInternet].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewLog.Columns[gridViewLog_COL_ExpireDate].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewLog.Columns[gridViewLog_COL_ExpireCount].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            gridViewLog.Columns[gridViewLog_COL_MaximumPrintCount].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            gridViewLog.Columns[gridViewLog_COL_MaximumInvalidPasswordCount].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            gridViewLog.Columns[gridViewLog_COL_IsReceiveLog_Ex].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewLog.Columns[gridViewLog_COL_is_Expired].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewLog.Columns[gridViewLog_COL_IsOwnerBlock_Ex].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewLog.Columns[gridViewLog_COL_ViewCount].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            gridViewLog.Columns[gridViewLog_COL_PrintCount].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            gridViewLog.Columns[gridViewLog_COL_InvalidPasswordCount].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
 
-            gridViewLog.Columns[0].WrapText = true;
-            gridViewLog.Columns[1].WrapText = true;
-            gridViewLog.Columns[2].WrapText = true;
-            gridViewLog.Columns[3].WrapText = true;
-            gridViewLog.Columns[4].WrapText = true;
-            gridViewLog.Columns[5].WrapText = true;
-            gridViewLog.Columns[6].WrapText = true;
-            gridViewLog.Columns[7].WrapText = true;
-            gridViewLog.Columns[8].WrapText = true;
-            gridViewLog.Columns[9].WrapText = true;
-            gridViewLog.Columns[10].WrapText = true;
-            gridViewLog.Columns[11].WrapText = true;
-            gridViewLog.Columns[12].WrapText = true;
-            gridViewLog.Columns[13].WrapText = true;
-            gridViewLog.Columns[14].WrapText = true;
-            gridViewLog.Columns[15].WrapText = true;
-            gridViewLog.Columns[16].WrapText = true;
-            gridViewLog.Columns[17].WrapText = true;
-            gridViewLog.Columns[18].WrapText = true;
-            gridViewLog.Columns[19].WrapText = true;
-            gridViewLog.Columns[20].WrapText = true;
-            gridViewLog.Columns[21].WrapText = true;
-            gridViewLog.Columns[22].WrapText = true;
-            gridViewLog.Columns[23].WrapText = true;
-            gridViewLog.Columns[24].WrapText = true;
-            gridViewLog.Columns[25].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_UniqueNo].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_FileName].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_Title].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_CreateDate].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_IsUseInternet].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_IsNeedInternet].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_IsUseExpireDate].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_ExpireDate].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_IsUseExpireCount].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_ExpireCount].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_MaximumPrintCount].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_MaximumInvalidPasswordCount].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_DenyPrint].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_DenyClipCopy].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_IsReceiveLog].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_IsReceiveLog_Ex].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_Alias].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_Recipient].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_Password].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_IsExpire].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_is_Expired].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_IsOwnerBlock].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_IsOwnerBlock_Ex].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_ViewCount].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_PrintCount].WrapText = true;
+            gridViewLog.Columns[gridViewLog_COL_InvalidPasswordCount].WrapText = true;
           
 
             // Widths are fixed pixel values per column index; a column added in the designer moves
             // every index after it.
-            gridViewLog.Columns[0].Width = 50;
-            gridViewLog.Columns[1].Width = 217;
-            gridViewLog.Columns[2].Width = 181;
-            gridViewLog.Columns[3].Width = 136;
-            gridViewLog.Columns[4].Width = 10;
-            gridViewLog.Columns[5].Width = 161;
-            gridViewLog.Columns[6].Width = 10;
-            gridViewLog.Columns[7].Width = 126;
-            gridViewLog.Columns[8].Width = 10;
-            gridViewLog.Columns[9].Width = 128;
-            gridViewLog.Columns[10].Width = 126;
-            gridViewLog.Columns[11].Width = 126;
-            gridViewLog.Columns[12].Width = 10;
-            gridViewLog.Columns[13].Width = 10;
-            gridViewLog.Columns[14].Width =  10;
-            gridViewLog.Columns[15].Width = 140;
-            gridViewLog.Columns[16].Width = 100;
-            gridViewLog.Columns[17].Width = 166;
-            gridViewLog.Columns[18].Width = 174;
-            gridViewLog.Columns[19].Width = 92;
-            gridViewLog.Columns[20].Width = 108;
-            gridViewLog.Columns[21].Width = 112;
-            gridViewLog.Columns[22].Width = 141;
-            gridViewLog.Columns[23].Width = 117;
-            gridViewLog.Columns[24].Width = 121;
-            gridViewLog.Columns[25].Width = 121;
+            gridViewLog.Columns[gridViewLog_COL_UniqueNo].Width = 50;
+            gridViewLog.Columns[gridViewLog_COL_FileName].Width = 217;
+            gridViewLog.Columns[gridViewLog_COL_Title].Width = 181;
+            gridViewLog.Columns[gridViewLog_COL_CreateDate].Width = 136;
+            gridViewLog.Columns[gridViewLog_COL_IsUseInternet].Width = 10;
+            gridViewLog.Columns[gridViewLog_COL_IsNeedInternet].Width = 161;
+            gridViewLog.Columns[gridViewLog_COL_IsUseExpireDate].Width = 10;
+            gridViewLog.Columns[gridViewLog_COL_ExpireDate].Width = 126;
+            gridViewLog.Columns[gridViewLog_COL_IsUseExpireCount].Width = 10;
+            gridViewLog.Columns[gridViewLog_COL_ExpireCount].Width = 128;
+            gridViewLog.Columns[gridViewLog_COL_MaximumPrintCount].Width = 126;
+            gridViewLog.Columns[gridViewLog_COL_MaximumInvalidPasswordCount].Width = 126;
+            gridViewLog.Columns[gridViewLog_COL_DenyPrint].Width = 10;
+            gridViewLog.Columns[gridViewLog_COL_DenyClipCopy].Width = 10;
+            gridViewLog.Columns[gridViewLog_COL_IsReceiveLog].Width =  10;
+            gridViewLog.Columns[gridViewLog_COL_IsReceiveLog_Ex].Width = 140;
+            gridViewLog.Columns[gridViewLog_COL_Alias].Width = 100;
+            gridViewLog.Columns[gridViewLog_COL_Recipient].Width = 166;
+            gridViewLog.Columns[gridViewLog_COL_Password].Width = 174;
+            gridViewLog.Columns[gridViewLog_COL_IsExpire].Width = 92;
+            gridViewLog.Columns[gridViewLog_COL_is_Expired].Width = 108;
+            gridViewLog.Columns[gridViewLog_COL_IsOwnerBlock].Width = 112;
+            gridViewLog.Columns[gridViewLog_COL_IsOwnerBlock_Ex].Width = 141;
+            gridViewLog.Columns[gridViewLog_COL_ViewCount].Width = 117;
+            gridViewLog.Columns[gridViewLog_COL_PrintCount].Width = 121;
+            gridViewLog.Columns[gridViewLog_COL_InvalidPasswordCount].Width = 121;
 
             // The grid cursor is saved here, before anything changes it, so it can be restored
             // later.
@@ -394,21 +394,21 @@ namespace FolderProtect
 
 
             // Columns 16 to 25 cannot be sorted; columns 0 to 15 keep sorting.
-            gridViewLog.Columns[16].AllowSort = false;
-            gridViewLog.Columns[17].AllowSort = false;
-            gridViewLog.Columns[18].AllowSort = false;
-            gridViewLog.Columns[19].AllowSort = false;
-            gridViewLog.Columns[20].AllowSort = false;
-            gridViewLog.Columns[21].AllowSort = false;
-            gridViewLog.Columns[22].AllowSort = false;
-            gridViewLog.Columns[23].AllowSort = false;
-            gridViewLog.Columns[24].AllowSort = false;
-            gridViewLog.Columns[25].AllowSort = false;
+            gridViewLog.Columns[gridViewLog_COL_Alias].AllowSort = false;
+            gridViewLog.Columns[gridViewLog_COL_Recipient].AllowSort = false;
+            gridViewLog.Columns[gridViewLog_COL_Password].AllowSort = false;
+            gridViewLog.Columns[gridViewLog_COL_IsExpire].AllowSort = false;
+            gridViewLog.Columns[gridViewLog_COL_is_Expired].AllowSort = false;
+            gridViewLog.Columns[gridViewLog_COL_IsOwnerBlock].AllowSort = false;
+            gridViewLog.Columns[gridViewLog_COL_IsOwnerBlock_Ex].AllowSort = false;
+            gridViewLog.Columns[gridViewLog_COL_ViewCount].AllowSort = false;
+            gridViewLog.Columns[gridViewLog_COL_PrintCount].AllowSort = false;
+            gridViewLog.Columns[gridViewLog_COL_InvalidPasswordCount].AllowSort = false;
 
             // "{0:d} {0:t}" shows the short date and then the short time of one value, in the
             // current culture. Column 7 shows the date only.
-            gridViewLog.Columns[3].FormatString = "{0:d} {0:t}";
-            gridViewLog.Columns[7].FormatString = "{0:d}";
+            gridViewLog.Columns[gridViewLog_COL_CreateDate].FormatString = "{0:d} {0:t}";
+            gridViewLog.Columns[gridViewLog_COL_ExpireDate].FormatString = "{0:d}";
 
             gridViewLog.TableElement.TableHeaderHeight = clsGlobal.clsGlobal.g_RowHeaderHeight_medium;
             gridViewLog.TableElement.RowHeight = clsGlobal.clsGlobal.g_RowHeight_medium;
@@ -425,51 +425,51 @@ namespace FolderProtect
             gridViewLog.MultiSelect = false;
 
             //Document User Log
-            gridViewLogDocument_User.Columns[0].ReadOnly = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_Alias].ReadOnly = true;
             // This grid needs at least 10 columns; columns 3, 5, 8 and 9 are hidden but still
             // aligned and sized.
-            gridViewLogDocument_User.Columns[1].ReadOnly = true;
-            gridViewLogDocument_User.Columns[2].ReadOnly = true;
-            gridViewLogDocument_User.Columns[3].ReadOnly = true;
-            gridViewLogDocument_User.Columns[4].ReadOnly = true;
-            gridViewLogDocument_User.Columns[5].ReadOnly = true;
-            gridViewLogDocument_User.Columns[6].ReadOnly = true;
-            gridViewLogDocument_User.Columns[7].ReadOnly = true;
-            gridViewLogDocument_User.Columns[8].ReadOnly = true;
-            gridViewLogDocument_User.Columns[9].ReadOnly = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_Recipient].ReadOnly = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_Password].ReadOnly = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_IsExpire].ReadOnly = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_is_Expired].ReadOnly = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_IsOwnerBlock].ReadOnly = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_IsOwnerBlock_Ex].ReadOnly = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_ViewCount].ReadOnly = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_PrintCount].ReadOnly = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_InvalidPasswordCount].ReadOnly = true;
 
-            gridViewLogDocument_User.Columns[3].IsVisible = false;
-            gridViewLogDocument_User.Columns[5].IsVisible = false;
-            gridViewLogDocument_User.Columns[8].IsVisible = false;
-            gridViewLogDocument_User.Columns[9].IsVisible = false;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_IsExpire].IsVisible = false;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_IsOwnerBlock].IsVisible = false;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_PrintCount].IsVisible = false;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_InvalidPasswordCount].IsVisible = false;
 
-            gridViewLogDocument_User.Columns[4].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            gridViewLogDocument_User.Columns[6].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            gridViewLogDocument_User.Columns[7].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
-            gridViewLogDocument_User.Columns[8].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
-            gridViewLogDocument_User.Columns[9].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_is_Expired].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_IsOwnerBlock_Ex].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_ViewCount].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_PrintCount].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_InvalidPasswordCount].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
 
-            gridViewLogDocument_User.Columns[0].WrapText = true;
-            gridViewLogDocument_User.Columns[1].WrapText = true;
-            gridViewLogDocument_User.Columns[2].WrapText = true;
-            gridViewLogDocument_User.Columns[3].WrapText = true;
-            gridViewLogDocument_User.Columns[4].WrapText = true;
-            gridViewLogDocument_User.Columns[5].WrapText = true;
-            gridViewLogDocument_User.Columns[6].WrapText = true;
-            gridViewLogDocument_User.Columns[7].WrapText = true;
-            gridViewLogDocument_User.Columns[8].WrapText = true;
-            gridViewLogDocument_User.Columns[9].WrapText = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_Alias].WrapText = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_Recipient].WrapText = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_Password].WrapText = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_IsExpire].WrapText = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_is_Expired].WrapText = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_IsOwnerBlock].WrapText = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_IsOwnerBlock_Ex].WrapText = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_ViewCount].WrapText = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_PrintCount].WrapText = true;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_InvalidPasswordCount].WrapText = true;
 
-            gridViewLogDocument_User.Columns[0].Width = 100;
-            gridViewLogDocument_User.Columns[1].Width = 185;
-            gridViewLogDocument_User.Columns[2].Width = 113;
-            gridViewLogDocument_User.Columns[3].Width = 100;
-            gridViewLogDocument_User.Columns[4].Width = 111;
-            gridViewLogDocument_User.Columns[5].Width = 100;
-            gridViewLogDocument_User.Columns[6].Width = 116;
-            gridViewLogDocument_User.Columns[7].Width = 109;
-            gridViewLogDocument_User.Columns[8].Width = 109;
-            gridViewLogDocument_User.Columns[9].Width = 109;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_Alias].Width = 100;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_Recipient].Width = 185;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_Password].Width = 113;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_IsExpire].Width = 100;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_is_Expired].Width = 111;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_IsOwnerBlock].Width = 100;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_IsOwnerBlock_Ex].Width = 116;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_ViewCount].Width = 109;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_PrintCount].Width = 109;
+            gridViewLogDocument_User.Columns[gridViewLogDocument_User_COL_InvalidPasswordCount].Width = 109;
             
             gridViewLogDocument_User.TableElement.TableHeaderHeight = clsGlobal.clsGlobal.g_RowHeaderHeight_medium;
             gridViewLogDocument_User.TableElement.RowHeight = clsGlobal.clsGlobal.g_RowHeight_medium;
@@ -480,56 +480,56 @@ namespace FolderProtect
 
            
             //Document
-            gridViewLogDocument.Columns[0].ReadOnly = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_SentDate].ReadOnly = true;
             // This grid needs at least 12 columns. Its layout is the same as gridViewLogUser's
             // below apart from three widths, columns 0, 2 and 4.
-            gridViewLogDocument.Columns[1].ReadOnly = true;
-            gridViewLogDocument.Columns[2].ReadOnly = true;
-            gridViewLogDocument.Columns[3].ReadOnly = true;
-            gridViewLogDocument.Columns[4].ReadOnly = true;
-            gridViewLogDocument.Columns[5].ReadOnly = true;
-            gridViewLogDocument.Columns[6].ReadOnly = true;
-            gridViewLogDocument.Columns[7].ReadOnly = true;
-            gridViewLogDocument.Columns[8].ReadOnly = true;
-            gridViewLogDocument.Columns[9].ReadOnly = true;
-            gridViewLogDocument.Columns[10].ReadOnly = true;
-            gridViewLogDocument.Columns[11].ReadOnly = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_ActionType].ReadOnly = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_ActionType_Ex].ReadOnly = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_BlockType].ReadOnly = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_BlockType_Ex].ReadOnly = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_OS_Type].ReadOnly = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_Country].ReadOnly = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_Region].ReadOnly = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_City].ReadOnly = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_Zip].ReadOnly = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_Latitude].ReadOnly = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_Longitude].ReadOnly = true;
 
-            gridViewLogDocument.Columns[1].IsVisible = false;
-            gridViewLogDocument.Columns[3].IsVisible = false;
-            gridViewLogDocument.Columns[5].IsVisible = false;
-            gridViewLogDocument.Columns[10].IsVisible = false;
-            gridViewLogDocument.Columns[11].IsVisible = false;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_ActionType].IsVisible = false;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_BlockType].IsVisible = false;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_OS_Type].IsVisible = false;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_Latitude].IsVisible = false;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_Longitude].IsVisible = false;
 
-            gridViewLogDocument.Columns[0].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            gridViewLogDocument.Columns[0].WrapText = true;
-            gridViewLogDocument.Columns[1].WrapText = true;
-            gridViewLogDocument.Columns[2].WrapText = true;
-            gridViewLogDocument.Columns[3].WrapText = true;
-            gridViewLogDocument.Columns[4].WrapText = true;
-            gridViewLogDocument.Columns[5].WrapText = true;
-            gridViewLogDocument.Columns[6].WrapText = true;
-            gridViewLogDocument.Columns[7].WrapText = true;
-            gridViewLogDocument.Columns[8].WrapText = true;
-            gridViewLogDocument.Columns[9].WrapText = true;
-            gridViewLogDocument.Columns[10].WrapText = true;
-            gridViewLogDocument.Columns[11].WrapText = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_SentDate].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_SentDate].WrapText = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_ActionType].WrapText = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_ActionType_Ex].WrapText = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_BlockType].WrapText = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_BlockType_Ex].WrapText = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_OS_Type].WrapText = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_Country].WrapText = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_Region].WrapText = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_City].WrapText = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_Zip].WrapText = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_Latitude].WrapText = true;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_Longitude].WrapText = true;
 
-            gridViewLogDocument.Columns[0].Width = 140;
-            gridViewLogDocument.Columns[1].Width = 100;
-            gridViewLogDocument.Columns[2].Width = 222;
-            gridViewLogDocument.Columns[3].Width = 100;
-            gridViewLogDocument.Columns[4].Width = 210;
-            gridViewLogDocument.Columns[5].Width = 113;
-            gridViewLogDocument.Columns[6].Width = 143;
-            gridViewLogDocument.Columns[7].Width = 125;
-            gridViewLogDocument.Columns[8].Width = 109;
-            gridViewLogDocument.Columns[9].Width = 95;
-            gridViewLogDocument.Columns[10].Width = 100;
-            gridViewLogDocument.Columns[11].Width = 100;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_SentDate].Width = 140;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_ActionType].Width = 100;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_ActionType_Ex].Width = 222;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_BlockType].Width = 100;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_BlockType_Ex].Width = 210;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_OS_Type].Width = 113;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_Country].Width = 143;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_Region].Width = 125;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_City].Width = 109;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_Zip].Width = 95;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_Latitude].Width = 100;
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_LOC_Longitude].Width = 100;
 
             // Column 0 holds the date and time of a log entry, shown in short form.
-            gridViewLogDocument.Columns[0].FormatString = "{0:d} {0:t}";
+            gridViewLogDocument.Columns[gridViewLogDocument_COL_SentDate].FormatString = "{0:d} {0:t}";
 
             gridViewLogDocument.TableElement.TableHeaderHeight = clsGlobal.clsGlobal.g_RowHeaderHeight_medium;
             gridViewLogDocument.TableElement.RowHeight = clsGlobal.clsGlobal.g_RowHeight_medium;
@@ -540,55 +540,55 @@ namespace FolderProtect
 
 
             //User Log
-            gridViewLogUser.Columns[0].ReadOnly = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_CreateDate].ReadOnly = true;
             // This grid needs at least 12 columns; columns 1, 3, 5, 10 and 11 are hidden.
-            gridViewLogUser.Columns[1].ReadOnly = true;
-            gridViewLogUser.Columns[2].ReadOnly = true;
-            gridViewLogUser.Columns[3].ReadOnly = true;
-            gridViewLogUser.Columns[4].ReadOnly = true;
-            gridViewLogUser.Columns[5].ReadOnly = true;
-            gridViewLogUser.Columns[6].ReadOnly = true;
-            gridViewLogUser.Columns[7].ReadOnly = true;
-            gridViewLogUser.Columns[8].ReadOnly = true;
-            gridViewLogUser.Columns[9].ReadOnly = true;
-            gridViewLogUser.Columns[10].ReadOnly = true;
-            gridViewLogUser.Columns[11].ReadOnly = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_Action_Type].ReadOnly = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_Action_Type_1].ReadOnly = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_Block_Type].ReadOnly = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_Block_Type_Str].ReadOnly = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_OS_Type].ReadOnly = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_Country].ReadOnly = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_Region].ReadOnly = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_City].ReadOnly = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_Zip].ReadOnly = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_Latitude].ReadOnly = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_Longitude].ReadOnly = true;
 
-            gridViewLogUser.Columns[1].IsVisible = false;
-            gridViewLogUser.Columns[3].IsVisible = false;
-            gridViewLogUser.Columns[5].IsVisible = false;
-            gridViewLogUser.Columns[10].IsVisible = false;
-            gridViewLogUser.Columns[11].IsVisible = false;
+            gridViewLogUser.Columns[gridViewLogUser_COL_Action_Type].IsVisible = false;
+            gridViewLogUser.Columns[gridViewLogUser_COL_Block_Type].IsVisible = false;
+            gridViewLogUser.Columns[gridViewLogUser_COL_OS_Type].IsVisible = false;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_Latitude].IsVisible = false;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_Longitude].IsVisible = false;
 
-            gridViewLogUser.Columns[0].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewLogUser.Columns[gridViewLogUser_COL_CreateDate].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             
-            gridViewLogUser.Columns[0].WrapText = true;
-            gridViewLogUser.Columns[1].WrapText = true;
-            gridViewLogUser.Columns[2].WrapText = true;
-            gridViewLogUser.Columns[3].WrapText = true;
-            gridViewLogUser.Columns[4].WrapText = true;
-            gridViewLogUser.Columns[5].WrapText = true;
-            gridViewLogUser.Columns[6].WrapText = true;
-            gridViewLogUser.Columns[7].WrapText = true;
-            gridViewLogUser.Columns[8].WrapText = true;
-            gridViewLogUser.Columns[9].WrapText = true;
-            gridViewLogUser.Columns[10].WrapText = true;
-            gridViewLogUser.Columns[11].WrapText = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_CreateDate].WrapText = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_Action_Type].WrapText = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_Action_Type_1].WrapText = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_Block_Type].WrapText = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_Block_Type_Str].WrapText = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_OS_Type].WrapText = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_Country].WrapText = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_Region].WrapText = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_City].WrapText = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_Zip].WrapText = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_Latitude].WrapText = true;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_Longitude].WrapText = true;
 
-            gridViewLogUser.Columns[0].Width = 145;
-            gridViewLogUser.Columns[1].Width = 100;
-            gridViewLogUser.Columns[2].Width = 240;
-            gridViewLogUser.Columns[3].Width = 100;
-            gridViewLogUser.Columns[4].Width = 192;
-            gridViewLogUser.Columns[5].Width = 113;
-            gridViewLogUser.Columns[6].Width = 143;
-            gridViewLogUser.Columns[7].Width = 125;
-            gridViewLogUser.Columns[8].Width = 109;
-            gridViewLogUser.Columns[9].Width = 95;
-            gridViewLogUser.Columns[10].Width = 100;
-            gridViewLogUser.Columns[11].Width = 100;
+            gridViewLogUser.Columns[gridViewLogUser_COL_CreateDate].Width = 145;
+            gridViewLogUser.Columns[gridViewLogUser_COL_Action_Type].Width = 100;
+            gridViewLogUser.Columns[gridViewLogUser_COL_Action_Type_1].Width = 240;
+            gridViewLogUser.Columns[gridViewLogUser_COL_Block_Type].Width = 100;
+            gridViewLogUser.Columns[gridViewLogUser_COL_Block_Type_Str].Width = 192;
+            gridViewLogUser.Columns[gridViewLogUser_COL_OS_Type].Width = 113;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_Country].Width = 143;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_Region].Width = 125;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_City].Width = 109;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_Zip].Width = 95;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_Latitude].Width = 100;
+            gridViewLogUser.Columns[gridViewLogUser_COL_LOC_Longitude].Width = 100;
 
-            gridViewLogUser.Columns[0].FormatString = "{0:d} {0:t}";
+            gridViewLogUser.Columns[gridViewLogUser_COL_CreateDate].FormatString = "{0:d} {0:t}";
 
             gridViewLogUser.TableElement.TableHeaderHeight = clsGlobal.clsGlobal.g_RowHeaderHeight_medium;
             gridViewLogUser.TableElement.RowHeight = clsGlobal.clsGlobal.g_RowHeight_medium;
@@ -598,79 +598,79 @@ namespace FolderProtect
 
 
             //Document User Log
-            gridViewLogUser_Document.Columns[0].ReadOnly = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_UniqueNo].ReadOnly = true;
             // This grid needs at least 14 columns. Like gridViewLog, its column 0 is shown only in
             // debug mode.
-            gridViewLogUser_Document.Columns[1].ReadOnly = true;
-            gridViewLogUser_Document.Columns[2].ReadOnly = true;
-            gridViewLogUser_Document.Columns[3].ReadOnly = true;
-            gridViewLogUser_Document.Columns[4].ReadOnly = true;
-            gridViewLogUser_Document.Columns[5].ReadOnly = true;
-            gridViewLogUser_Document.Columns[6].ReadOnly = true;
-            gridViewLogUser_Document.Columns[7].ReadOnly = true;
-            gridViewLogUser_Document.Columns[8].ReadOnly = true;
-            gridViewLogUser_Document.Columns[9].ReadOnly = true;
-            gridViewLogUser_Document.Columns[10].ReadOnly = true;
-            gridViewLogUser_Document.Columns[11].ReadOnly = true;
-            gridViewLogUser_Document.Columns[12].ReadOnly = true;
-            gridViewLogUser_Document.Columns[13].ReadOnly = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_FileName].ReadOnly = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_Title].ReadOnly = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_CreateDate].ReadOnly = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsUseInternet].ReadOnly = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsNeedInternet].ReadOnly = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_is_Expired].ReadOnly = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsUseExpireDate].ReadOnly = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_UseExpireDate_Date].ReadOnly = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsUseExpireCount].ReadOnly = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_UseExpireCount_Count].ReadOnly = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_MaximumPrintCount].ReadOnly = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_DenyPrint].ReadOnly = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_DenyClipCopy].ReadOnly = true;
 
             if (l_isDebug)
-                gridViewLogUser_Document.Columns[0].IsVisible = true;
+                gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_UniqueNo].IsVisible = true;
             else
-                gridViewLogUser_Document.Columns[0].IsVisible = false;
+                gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_UniqueNo].IsVisible = false;
 
-            gridViewLogUser_Document.Columns[4].IsVisible = false;
-            gridViewLogUser_Document.Columns[7].IsVisible = false;
-            gridViewLogUser_Document.Columns[9].IsVisible = false;
-            gridViewLogUser_Document.Columns[11].IsVisible = false;
-            gridViewLogUser_Document.Columns[12].IsVisible = false;
-            gridViewLogUser_Document.Columns[13].IsVisible = false;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsUseInternet].IsVisible = false;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsUseExpireDate].IsVisible = false;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsUseExpireCount].IsVisible = false;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_MaximumPrintCount].IsVisible = false;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_DenyPrint].IsVisible = false;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_DenyClipCopy].IsVisible = false;
 
-            gridViewLogUser_Document.Columns[3].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            gridViewLogUser_Document.Columns[5].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            gridViewLogUser_Document.Columns[6].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            gridViewLogUser_Document.Columns[8].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            gridViewLogUser_Document.Columns[10].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
-            gridViewLogUser_Document.Columns[11].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_CreateDate].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsNeedInternet].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_is_Expired].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_UseExpireDate_Date].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_UseExpireCount_Count].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_MaximumPrintCount].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
 
 
-            gridViewLogUser_Document.Columns[0].WrapText = true;
-            gridViewLogUser_Document.Columns[1].WrapText = true;
-            gridViewLogUser_Document.Columns[2].WrapText = true;
-            gridViewLogUser_Document.Columns[3].WrapText = true;
-            gridViewLogUser_Document.Columns[4].WrapText = true;
-            gridViewLogUser_Document.Columns[5].WrapText = true;
-            gridViewLogUser_Document.Columns[6].WrapText = true;
-            gridViewLogUser_Document.Columns[7].WrapText = true;
-            gridViewLogUser_Document.Columns[8].WrapText = true;
-            gridViewLogUser_Document.Columns[9].WrapText = true;
-            gridViewLogUser_Document.Columns[10].WrapText = true;
-            gridViewLogUser_Document.Columns[11].WrapText = true;
-            gridViewLogUser_Document.Columns[12].WrapText = true;
-            gridViewLogUser_Document.Columns[13].WrapText = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_UniqueNo].WrapText = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_FileName].WrapText = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_Title].WrapText = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_CreateDate].WrapText = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsUseInternet].WrapText = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsNeedInternet].WrapText = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_is_Expired].WrapText = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsUseExpireDate].WrapText = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_UseExpireDate_Date].WrapText = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsUseExpireCount].WrapText = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_UseExpireCount_Count].WrapText = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_MaximumPrintCount].WrapText = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_DenyPrint].WrapText = true;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_DenyClipCopy].WrapText = true;
             
           
 
-            gridViewLogUser_Document.Columns[0].Width = 50;
-            gridViewLogUser_Document.Columns[1].Width = 214;
-            gridViewLogUser_Document.Columns[2].Width = 183;
-            gridViewLogUser_Document.Columns[3].Width = 143;
-            gridViewLogUser_Document.Columns[4].Width = 10;
-            gridViewLogUser_Document.Columns[5].Width = 160;
-            gridViewLogUser_Document.Columns[6].Width = 160;
-            gridViewLogUser_Document.Columns[7].Width = 10;
-            gridViewLogUser_Document.Columns[8].Width = 106;
-            gridViewLogUser_Document.Columns[9].Width = 10;
-            gridViewLogUser_Document.Columns[10].Width = 110;
-            gridViewLogUser_Document.Columns[11].Width = 143;
-            gridViewLogUser_Document.Columns[12].Width = 10;
-            gridViewLogUser_Document.Columns[13].Width = 10;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_UniqueNo].Width = 50;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_FileName].Width = 214;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_Title].Width = 183;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_CreateDate].Width = 143;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsUseInternet].Width = 10;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsNeedInternet].Width = 160;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_is_Expired].Width = 160;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsUseExpireDate].Width = 10;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_UseExpireDate_Date].Width = 106;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_IsUseExpireCount].Width = 10;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_UseExpireCount_Count].Width = 110;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_MaximumPrintCount].Width = 143;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_DenyPrint].Width = 10;
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_DenyClipCopy].Width = 10;
             
             
             // Column 3 shows the date and time; column 8 shows the date only.
-            gridViewLogUser_Document.Columns[3].FormatString = "{0:d} {0:t}";
-            gridViewLogUser_Document.Columns[8].FormatString = "{0:d}";
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_CreateDate].FormatString = "{0:d} {0:t}";
+            gridViewLogUser_Document.Columns[gridViewLogUser_Document_COL_UseExpireDate_Date].FormatString = "{0:d}";
             
             gridViewLogUser_Document.TableElement.TableHeaderHeight = clsGlobal.clsGlobal.g_RowHeaderHeight_medium;
             gridViewLogUser_Document.TableElement.RowHeight = clsGlobal.clsGlobal.g_RowHeight_medium;
@@ -680,50 +680,50 @@ namespace FolderProtect
 
 
             //Recipient Detail
-            gridRecipient_Detail.Columns[0].ReadOnly = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_Alias].ReadOnly = true;
             // All 10 recipient detail columns are read-only; columns 3, 5, 8 and 9 are hidden.
-            gridRecipient_Detail.Columns[1].ReadOnly = true;
-            gridRecipient_Detail.Columns[2].ReadOnly = true;
-            gridRecipient_Detail.Columns[3].ReadOnly = true;
-            gridRecipient_Detail.Columns[4].ReadOnly = true;
-            gridRecipient_Detail.Columns[5].ReadOnly = true;
-            gridRecipient_Detail.Columns[6].ReadOnly = true;
-            gridRecipient_Detail.Columns[7].ReadOnly = true;
-            gridRecipient_Detail.Columns[8].ReadOnly = true;
-            gridRecipient_Detail.Columns[9].ReadOnly = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_Recipient].ReadOnly = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_Password].ReadOnly = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_IsExpire].ReadOnly = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_is_Expired].ReadOnly = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_IsOwnerBlock].ReadOnly = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_IsOwnerBlock_Ex].ReadOnly = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_ViewCount].ReadOnly = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_PrintCount].ReadOnly = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_InvalidPasswordCount].ReadOnly = true;
 
-            gridRecipient_Detail.Columns[3].IsVisible = false;
-            gridRecipient_Detail.Columns[5].IsVisible = false;
-            gridRecipient_Detail.Columns[8].IsVisible = false;
-            gridRecipient_Detail.Columns[9].IsVisible = false;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_IsExpire].IsVisible = false;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_IsOwnerBlock].IsVisible = false;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_PrintCount].IsVisible = false;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_InvalidPasswordCount].IsVisible = false;
 
-            gridRecipient_Detail.Columns[4].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            gridRecipient_Detail.Columns[6].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            gridRecipient_Detail.Columns[7].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
-            gridRecipient_Detail.Columns[8].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
-            gridRecipient_Detail.Columns[9].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_is_Expired].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_IsOwnerBlock_Ex].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_ViewCount].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_PrintCount].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_InvalidPasswordCount].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
 
-            gridRecipient_Detail.Columns[0].WrapText = true;
-            gridRecipient_Detail.Columns[1].WrapText = true;
-            gridRecipient_Detail.Columns[2].WrapText = true;
-            gridRecipient_Detail.Columns[3].WrapText = true;
-            gridRecipient_Detail.Columns[4].WrapText = true;
-            gridRecipient_Detail.Columns[5].WrapText = true;
-            gridRecipient_Detail.Columns[6].WrapText = true;
-            gridRecipient_Detail.Columns[7].WrapText = true;
-            gridRecipient_Detail.Columns[8].WrapText = true;
-            gridRecipient_Detail.Columns[9].WrapText = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_Alias].WrapText = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_Recipient].WrapText = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_Password].WrapText = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_IsExpire].WrapText = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_is_Expired].WrapText = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_IsOwnerBlock].WrapText = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_IsOwnerBlock_Ex].WrapText = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_ViewCount].WrapText = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_PrintCount].WrapText = true;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_InvalidPasswordCount].WrapText = true;
 
-            gridRecipient_Detail.Columns[0].Width = 150;
-            gridRecipient_Detail.Columns[1].Width = 228;
-            gridRecipient_Detail.Columns[2].Width = 163;
-            gridRecipient_Detail.Columns[3].Width = 100;
-            gridRecipient_Detail.Columns[4].Width = 116;
-            gridRecipient_Detail.Columns[5].Width = 100;
-            gridRecipient_Detail.Columns[6].Width = 126;
-            gridRecipient_Detail.Columns[7].Width = 113;
-            gridRecipient_Detail.Columns[8].Width = 135;
-            gridRecipient_Detail.Columns[9].Width = 135;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_Alias].Width = 150;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_Recipient].Width = 228;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_Password].Width = 163;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_IsExpire].Width = 100;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_is_Expired].Width = 116;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_IsOwnerBlock].Width = 100;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_IsOwnerBlock_Ex].Width = 126;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_ViewCount].Width = 113;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_PrintCount].Width = 135;
+            gridRecipient_Detail.Columns[gridRecipient_Detail_COL_InvalidPasswordCount].Width = 135;
 
             gridRecipient_Detail.TableElement.TableHeaderHeight = clsGlobal.clsGlobal.g_RowHeaderHeight_medium;
             gridRecipient_Detail.TableElement.RowHeight = clsGlobal.clsGlobal.g_RowHeight_medium;
@@ -734,52 +734,52 @@ namespace FolderProtect
 
             // Only columns 0 and 2 of the modify grid are editable; every other column is
             // read-only.
-            gridRecipient_Modify.Columns[0].ReadOnly = false;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_Deny].ReadOnly = false;
             gridRecipient_Modify.Columns[1].ReadOnly = true;
-            gridRecipient_Modify.Columns[2].ReadOnly = false;
-            gridRecipient_Modify.Columns[3].ReadOnly = true;
-            gridRecipient_Modify.Columns[4].ReadOnly = true;
-            gridRecipient_Modify.Columns[5].ReadOnly = true;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_PasswordResetCount].ReadOnly = false;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_Alias].ReadOnly = true;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_Recipient].ReadOnly = true;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_Password].ReadOnly = true;
             gridRecipient_Modify.Columns[6].ReadOnly = true;
-            gridRecipient_Modify.Columns[7].ReadOnly = true;
-            gridRecipient_Modify.Columns[8].ReadOnly = true;
-            gridRecipient_Modify.Columns[9].ReadOnly = true;
-            gridRecipient_Modify.Columns[10].ReadOnly = true;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_is_Expired].ReadOnly = true;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_ViewCount].ReadOnly = true;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_PrintCount].ReadOnly = true;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_InvalidPasswordCount].ReadOnly = true;
 
             gridRecipient_Modify.Columns[1].IsVisible = false;
-            gridRecipient_Modify.Columns[2].IsVisible = false;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_PasswordResetCount].IsVisible = false;
             gridRecipient_Modify.Columns[6].IsVisible = false;
-            gridRecipient_Modify.Columns[9].IsVisible = false;
-            gridRecipient_Modify.Columns[10].IsVisible = false;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_PrintCount].IsVisible = false;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_InvalidPasswordCount].IsVisible = false;
 
-            gridRecipient_Modify.Columns[0].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            gridRecipient_Modify.Columns[2].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            gridRecipient_Modify.Columns[7].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            gridRecipient_Modify.Columns[8].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
-            gridRecipient_Modify.Columns[9].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
-            gridRecipient_Modify.Columns[10].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_Deny].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_PasswordResetCount].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_is_Expired].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_ViewCount].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_PrintCount].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_InvalidPasswordCount].TextAlignment = System.Drawing.ContentAlignment.MiddleRight;
 
-            gridRecipient_Modify.Columns[0].WrapText = true;
-            gridRecipient_Modify.Columns[2].WrapText = true;
-            gridRecipient_Modify.Columns[3].WrapText = true;
-            gridRecipient_Modify.Columns[4].WrapText = true;
-            gridRecipient_Modify.Columns[5].WrapText = true;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_Deny].WrapText = true;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_PasswordResetCount].WrapText = true;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_Alias].WrapText = true;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_Recipient].WrapText = true;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_Password].WrapText = true;
             gridRecipient_Modify.Columns[6].WrapText = true;
-            gridRecipient_Modify.Columns[8].WrapText = true;
-            gridRecipient_Modify.Columns[9].WrapText = true;
-            gridRecipient_Modify.Columns[10].WrapText = true;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_ViewCount].WrapText = true;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_PrintCount].WrapText = true;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_InvalidPasswordCount].WrapText = true;
             
-            gridRecipient_Modify.Columns[0].Width = 145;
-            gridRecipient_Modify.Columns[2].Width = 145;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_Deny].Width = 145;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_PasswordResetCount].Width = 145;
             gridRecipient_Modify.Columns[1].Width = 145;
-            gridRecipient_Modify.Columns[3].Width = 110;
-            gridRecipient_Modify.Columns[4].Width = 160;
-            gridRecipient_Modify.Columns[5].Width = 115;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_Alias].Width = 110;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_Recipient].Width = 160;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_Password].Width = 115;
             gridRecipient_Modify.Columns[6].Width = 100;
-            gridRecipient_Modify.Columns[7].Width = 105;
-            gridRecipient_Modify.Columns[8].Width = 105;
-            gridRecipient_Modify.Columns[9].Width = 105;
-            gridRecipient_Modify.Columns[10].Width = 105;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_is_Expired].Width = 105;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_ViewCount].Width = 105;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_PrintCount].Width = 105;
+            gridRecipient_Modify.Columns[gridRecipient_Modify_InvalidPasswordCount].Width = 105;
 
 
             gridRecipient_Modify.TableElement.TableHeaderHeight = clsGlobal.clsGlobal.g_RowHeaderHeight_medium;
@@ -793,33 +793,33 @@ namespace FolderProtect
             // Column 0 of the recipient list is hidden; the other four show left-aligned text and
             // a centred date and time.
             gridRecipientList.Columns[0].ReadOnly = true;
-            gridRecipientList.Columns[1].ReadOnly = true;
-            gridRecipientList.Columns[2].ReadOnly = true;
-            gridRecipientList.Columns[3].ReadOnly = true;
-            gridRecipientList.Columns[4].ReadOnly = true;
+            gridRecipientList.Columns[gridRecipientList_COL_Alias].ReadOnly = true;
+            gridRecipientList.Columns[gridRecipientList_COL_Recipient].ReadOnly = true;
+            gridRecipientList.Columns[gridRecipientList_COL_Password].ReadOnly = true;
+            gridRecipientList.Columns[gridRecipientList_COL_DateSent].ReadOnly = true;
 
             gridRecipientList.Columns[0].IsVisible = false;
 
-            gridRecipientList.Columns[1].TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
-            gridRecipientList.Columns[2].TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
-            gridRecipientList.Columns[3].TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
-            gridRecipientList.Columns[4].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            gridRecipientList.Columns[gridRecipientList_COL_Alias].TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridRecipientList.Columns[gridRecipientList_COL_Recipient].TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridRecipientList.Columns[gridRecipientList_COL_Password].TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
+            gridRecipientList.Columns[gridRecipientList_COL_DateSent].TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             
 
-            gridRecipientList.Columns[1].WrapText = true;
-            gridRecipientList.Columns[2].WrapText = true;
-            gridRecipientList.Columns[3].WrapText = true;
-            gridRecipientList.Columns[4].WrapText = true;
+            gridRecipientList.Columns[gridRecipientList_COL_Alias].WrapText = true;
+            gridRecipientList.Columns[gridRecipientList_COL_Recipient].WrapText = true;
+            gridRecipientList.Columns[gridRecipientList_COL_Password].WrapText = true;
+            gridRecipientList.Columns[gridRecipientList_COL_DateSent].WrapText = true;
            
             
-            gridRecipientList.Columns[1].Width = 163;
-            gridRecipientList.Columns[2].Width = 222;
-            gridRecipientList.Columns[3].Width = 111;
-            gridRecipientList.Columns[4].Width = 158;
+            gridRecipientList.Columns[gridRecipientList_COL_Alias].Width = 163;
+            gridRecipientList.Columns[gridRecipientList_COL_Recipient].Width = 222;
+            gridRecipientList.Columns[gridRecipientList_COL_Password].Width = 111;
+            gridRecipientList.Columns[gridRecipientList_COL_DateSent].Width = 158;
           
 
 
-            gridRecipientList.Columns[4].FormatString = "{0:d} {0:t}";
+            gridRecipientList.Columns[gridRecipientList_COL_DateSent].FormatString = "{0:d} {0:t}";
             
             gridRecipientList.TableElement.TableHeaderHeight = clsGlobal.clsGlobal.g_RowHeaderHeight_medium;
             gridRecipientList.TableElement.RowHeight = clsGlobal.clsGlobal.g_RowHeight_medium;
