@@ -134,23 +134,23 @@ namespace DocServer
 
         JObject Handle(string path, Dictionary<string, string> f, ref int status)
         {
-            string sn = S(f, "SN");
+            string sn = FieldText(f, "SN");
             switch (path)
             {
                 case "/prg/vpdf/sp_setsecurepdfinfo.asp": return Register(f);
                 case "/prg/vpdf/sp_changesecurepdfinfo.asp": return Change(f);
                 case "/prg/vpdf/sp_listsecurepdfinfo.asp":
                     {
-                        string fn = S(f, "FN");
-                        long from = N(f, "FD"), to = f.ContainsKey("TD") ? N(f, "TD") : long.MaxValue;
-                        return Rows(Docs(sn).Where(d => (fn == "" || S(d.F, "FN").IndexOf(fn, StringComparison.OrdinalIgnoreCase) >= 0)
-                                                        && d.Created >= from && d.Created <= to), S(f, "REC"));
+                        string fn = FieldText(f, "FN");
+                        long from = FieldNumber(f, "FD"), to = f.ContainsKey("TD") ? FieldNumber(f, "TD") : long.MaxValue;
+                        return Rows(Docs(sn).Where(d => (fn == "" || FieldText(d.F, "FN").IndexOf(fn, StringComparison.OrdinalIgnoreCase) >= 0)
+                                                        && d.Created >= from && d.Created <= to), FieldText(f, "REC"));
                     }
-                case "/prg/vpdf/sp_listsecurepdfinfo_modify.asp": return Rows(Docs(sn).Where(d => d.FID == S(f, "FI")), "");
-                case "/prg/vpdf/sp_listsecurepdfinfo_onerecord.asp": return Detail(Find(sn, S(f, "FI")));
+                case "/prg/vpdf/sp_listsecurepdfinfo_modify.asp": return Rows(Docs(sn).Where(d => d.FID == FieldText(f, "FI")), "");
+                case "/prg/vpdf/sp_listsecurepdfinfo_onerecord.asp": return Detail(Find(sn, FieldText(f, "FI")));
                 case "/prg/vpdf/sp_listsecurepdfinfo_document.asp":
-                    return Find(sn, S(f, "FI")) == null ? Err(1) : History(Docs(sn).Where(d => d.FID == S(f, "FI")), "");
-                case "/prg/vpdf/sp_listsecurepdfinfo_user.asp": return History(Docs(sn), S(f, "REC"));
+                    return Find(sn, FieldText(f, "FI")) == null ? Reply(1) : History(Docs(sn).Where(d => d.FID == FieldText(f, "FI")), "");
+                case "/prg/vpdf/sp_listsecurepdfinfo_user.asp": return History(Docs(sn), FieldText(f, "REC"));
                 case "/prg/vpdf/sp_deletedocument.asp": return Delete(f);
                 case "/prg/vpdf/sp_setemail.asp": return SetAccount(f, true);
                 case "/prg/vpdf/sp_setpassword.asp": return SetAccount(f, false);
@@ -162,93 +162,93 @@ namespace DocServer
                     return new JObject { ["ErrorCode"] = 0, ["USBRemainCount"] = 0, ["USBUsedCount"] = 0, ["DocExpiredDate"] = 0 };
                 case "/prg/sp_increaseusbusedcount.asp": return new JObject { ["ErrorCode"] = 2, ["USBRemainCount"] = 0 };
                 case "/prg/sp_decreaseusbusedcount.asp": return new JObject { ["ErrorCode"] = 1, ["USBRemainCount"] = 0 };
-                case "/prg/sp_resetusbusedcount.asp": status = 403; return Err(1);   // the caller only fails on a failed request
+                case "/prg/sp_resetusbusedcount.asp": status = 403; return Reply(1);   // the caller only fails on a failed request
             }
-            if (path.StartsWith("/prg/sp_") && path.EndsWith(".asp")) return Err(1);   // licence-key calls: wrong key
+            if (path.StartsWith("/prg/sp_") && path.EndsWith(".asp")) return Reply(1);   // licence-key calls: wrong key
             status = 404;
-            return Err(-1);
+            return Reply(-1);
         }
 
         JObject Register(Dictionary<string, string> f)
         {
-            string sn = S(f, "SN"), fid = S(f, "FI");
-            if (sn == "" || fid == "") return Err(1);
+            string sn = FieldText(f, "SN"), fid = FieldText(f, "FI");
+            if (sn == "" || fid == "") return Reply(1);
             var d = new Document { SN = sn, FID = fid, Created = Now, F = f };
             for (int i = 1; i <= 5; i++)
             {
-                if (S(f, "RECI0" + i) == "") continue;
-                d.Recipients.Add(new Recipient { RID = S(f, "RECI0" + i), Alias = S(f, "ALIAS0" + i), Pass = S(f, "PASS0" + i) });
-                d.Events.Add(new ReaderEvent { RID = S(f, "RECI0" + i), ADT = d.Created, ACT = 1 });   // ActionType_Create
+                if (FieldText(f, "RECI0" + i) == "") continue;
+                d.Recipients.Add(new Recipient { RID = FieldText(f, "RECI0" + i), Alias = FieldText(f, "ALIAS0" + i), Pass = FieldText(f, "PASS0" + i) });
+                d.Events.Add(new ReaderEvent { RID = FieldText(f, "RECI0" + i), ADT = d.Created, ACT = 1 });   // ActionType_Create
             }
             store.Documents.RemoveAll(x => x.SN == sn && x.FID == fid);
             store.Documents.Add(d);
             Save();
-            return Err(0);
+            return Reply(0);
         }
 
         JObject Change(Dictionary<string, string> f)
         {
-            var d = Find(S(f, "SN"), S(f, "FI"));
-            if (d == null) return Err(1);
+            var d = Find(FieldText(f, "SN"), FieldText(f, "FI"));
+            if (d == null) return Reply(1);
             foreach (var k in new[] { "ExpAftView", "IsUseExpAftDate", "ExpAftDate", "ExpPrnCnt", "DP", "DC", "ISLOG" })
                 if (f.ContainsKey(k)) d.F[k] = f[k];
             if (f.ContainsKey("PWCnt")) d.F["SIPWCnt"] = f["PWCnt"];
             for (int i = 1; i <= 5; i++)
             {
-                var r = d.Recipients.FirstOrDefault(x => Same(x.RID, S(f, "REC0" + i)));
+                var r = d.Recipients.FirstOrDefault(x => Same(x.RID, FieldText(f, "REC0" + i)));
                 if (r == null) continue;
-                r.OwnerBlock = (int)N(f, "BLK0" + i);
-                if (N(f, "RES0" + i) == 1) r.BadPW = 0;
+                r.OwnerBlock = (int)FieldNumber(f, "BLK0" + i);
+                if (FieldNumber(f, "RES0" + i) == 1) r.BadPW = 0;
             }
             Save();
-            return Err(0);
+            return Reply(0);
         }
 
         JObject Delete(Dictionary<string, string> f)
         {
-            var d = Find(S(f, "SN"), S(f, "FI"));
-            string rec = S(f, "REC");
-            if (d == null) return Err(1);
+            var d = Find(FieldText(f, "SN"), FieldText(f, "FI"));
+            string rec = FieldText(f, "REC");
+            if (d == null) return Reply(1);
             if (rec == "") store.Documents.Remove(d);
-            else if (d.Recipients.RemoveAll(r => Same(r.RID, rec)) == 0) return Err(1);
+            else if (d.Recipients.RemoveAll(r => Same(r.RID, rec)) == 0) return Reply(1);
             else d.Events.RemoveAll(e => Same(e.RID, rec));
             Save();
-            return Err(0);
+            return Reply(0);
         }
 
         JObject SetAccount(Dictionary<string, string> f, bool isEMail)
         {
-            string sn = S(f, "SN");
-            if (sn == "") return Err(1);
+            string sn = FieldText(f, "SN");
+            if (sn == "") return Reply(1);
             Account a;
             if (!store.Accounts.TryGetValue(sn, out a)) store.Accounts[sn] = a = new Account();
-            if (isEMail) a.EMail = S(f, "EMail"); else a.Password = S(f, "Password");
+            if (isEMail) a.EMail = FieldText(f, "EMail"); else a.Password = FieldText(f, "Password");
             Save();
-            return Err(0);
+            return Reply(0);
         }
 
         // A reader event: open (2) and print (4) are decided here from the stored limits; a wrong
         // password (3) counts and becomes BlockType 4 once the document's limit is reached.
         JObject Event(Dictionary<string, string> f)
         {
-            var d = store.Documents.FirstOrDefault(x => x.FID == S(f, "FID"));
-            var r = d == null ? null : d.Recipients.FirstOrDefault(x => Same(x.RID, S(f, "RecipientID")));
-            if (r == null) return Err(1);
-            int act = (int)N(f, "ActionType"), bt = (int)N(f, "BlockType");
-            long maxPrint = N(d.F, "ExpPrnCnt");
+            var d = store.Documents.FirstOrDefault(x => x.FID == FieldText(f, "FID"));
+            var r = d == null ? null : d.Recipients.FirstOrDefault(x => Same(x.RID, FieldText(f, "RecipientID")));
+            if (r == null) return Reply(1);
+            int act = (int)FieldNumber(f, "ActionType"), bt = (int)FieldNumber(f, "BlockType");
+            long maxPrint = FieldNumber(d.F, "ExpPrnCnt");
             if (act == 2 && bt == 0 && (bt = Block(d, r)) == 0) r.Views++;
             if (act == 3) { r.BadPW++; bt = Block(d, r) == 4 ? 4 : 3; }
             if (act == 4 && bt != 11)
             {
-                bt = Block(d, r) != 0 || N(d.F, "DP") == 1 || (maxPrint > 0 && r.Prints >= maxPrint) ? 11 : 10;
+                bt = Block(d, r) != 0 || FieldNumber(d.F, "DP") == 1 || (maxPrint > 0 && r.Prints >= maxPrint) ? 11 : 10;
                 if (bt == 10) r.Prints++;
             }
-            var e = new ReaderEvent { RID = r.RID, ADT = Now, ACT = act, BLT = bt, IP = S(f, "IP"), OS = S(f, "OS") };
-            var p = S(f, "Location").Split(',');
+            var e = new ReaderEvent { RID = r.RID, ADT = Now, ACT = act, BLT = bt, IP = FieldText(f, "IP"), OS = FieldText(f, "OS") };
+            var p = FieldText(f, "Location").Split(',');
             for (int k = 0; k < 6 && k < p.Length; k++) e.Loc[k] = p[k].Trim();
             d.Events.Add(e);
             Save();
-            var o = Err(0);
+            var o = Reply(0);
             o["BlockType"] = bt;
             return o;
         }
@@ -256,10 +256,10 @@ namespace DocServer
         // 4 wrong-password limit, 5 blocked by the owner, 1 past the expiry day, 2 views used up, 0 open.
         static int Block(Document d, Recipient r)
         {
-            long pwLimit = N(d.F, "SIPWCnt"), views = N(d.F, "ExpAftView");
-            if (N(d.F, "IsNeedInt") == 1 && pwLimit > 0 && r.BadPW >= pwLimit) return 4;
+            long pwLimit = FieldNumber(d.F, "SIPWCnt"), views = FieldNumber(d.F, "ExpAftView");
+            if (FieldNumber(d.F, "IsNeedInt") == 1 && pwLimit > 0 && r.BadPW >= pwLimit) return 4;
             if (r.OwnerBlock == 1) return 5;
-            if (N(d.F, "IsUseExpAftDate") == 1 && Now >= N(d.F, "ExpAftDate") + 86400) return 1;
+            if (FieldNumber(d.F, "IsUseExpAftDate") == 1 && Now >= FieldNumber(d.F, "ExpAftDate") + 86400) return 1;
             if (views > 0 && r.Views >= views) return 2;
             return 0;
         }
@@ -267,7 +267,7 @@ namespace DocServer
         // One row per recipient (one blank row for a document without any), newest document first.
         static JObject Rows(IEnumerable<Document> docs, string rec)
         {
-            var o = Err(0);
+            var o = Reply(0);
             int n = 0;
             foreach (var d in docs)
                 foreach (var r in d.Recipients.Count > 0 ? d.Recipients : new List<Recipient> { new Recipient() })
@@ -276,12 +276,12 @@ namespace DocServer
                     string i = (n++).ToString();
                     int b = Block(d, r);
                     o["FID" + i] = d.FID;
-                    o["FNA" + i] = S(d.F, "FN");
-                    o["TOM" + i] = S(d.F, "NOTMSG");
+                    o["FNA" + i] = FieldText(d.F, "FN");
+                    o["TOM" + i] = FieldText(d.F, "NOTMSG");
                     o["CDT" + i] = d.Created;
-                    foreach (var m in RowMap) o[m.Substring(0, 3) + i] = N(d.F, m.Substring(4));
+                    foreach (var m in RowMap) o[m.Substring(0, 3) + i] = FieldNumber(d.F, m.Substring(4));
                     o["ISE" + i] = b == 1 || b == 2 || b == 4 ? 1 : 0;
-                    o["IEC" + i] = N(d.F, "ExpAftView") > 0 ? 1 : 0;
+                    o["IEC" + i] = FieldNumber(d.F, "ExpAftView") > 0 ? 1 : 0;
                     o["ALS" + i] = r.Alias;
                     o["RID" + i] = r.RID;
                     o["PAS" + i] = r.Pass;
@@ -296,13 +296,13 @@ namespace DocServer
 
         static JObject Detail(Document d)
         {
-            if (d == null) return Err(1);
-            var o = Err(0);
+            if (d == null) return Reply(1);
+            var o = Reply(0);
             foreach (var m in DetailMap)
             {
                 var p = m.Split('=');
-                if (p[0][0] == '$') o[p[0].Substring(1)] = S(d.F, p[1]);
-                else o[p[0]] = N(d.F, p[1]);
+                if (p[0][0] == '$') o[p[0].Substring(1)] = FieldText(d.F, p[1]);
+                else o[p[0]] = FieldNumber(d.F, p[1]);
             }
             o["CreateDateTime"] = d.Created;
             return o;
@@ -311,7 +311,7 @@ namespace DocServer
         // Events newest first; rec (if given) keeps one recipient's events.
         static JObject History(IEnumerable<Document> docs, string rec)
         {
-            var o = Err(0);
+            var o = Reply(0);
             int n = 0;
             foreach (var d in docs)
                 foreach (var e in Enumerable.Reverse(d.Events))
@@ -340,20 +340,20 @@ namespace DocServer
             foreach (var part in body.Split('&'))
             {
                 int i = part.IndexOf('=');
-                if (i > 0) f[Dec(part.Substring(0, i))] = Dec(part.Substring(i + 1));
+                if (i > 0) f[UrlDecode(part.Substring(0, i))] = UrlDecode(part.Substring(i + 1));
             }
             return f;
         }
 
-        static string Dec(string s) { return Uri.UnescapeDataString(s.Replace('+', ' ')); }
-        static string S(Dictionary<string, string> f, string k) { string v; return f.TryGetValue(k, out v) ? v : ""; }
-        static long N(Dictionary<string, string> f, string k)
+        static string UrlDecode(string s) { return Uri.UnescapeDataString(s.Replace('+', ' ')); }
+        static string FieldText(Dictionary<string, string> f, string k) { string v; return f.TryGetValue(k, out v) ? v : ""; }
+        static long FieldNumber(Dictionary<string, string> f, string k)
         {
             long v;
-            return long.TryParse(S(f, k), out v) ? v : (Same(S(f, k), "True") ? 1 : 0);
+            return long.TryParse(FieldText(f, k), out v) ? v : (Same(FieldText(f, k), "True") ? 1 : 0);
         }
         static bool Same(string a, string b) { return string.Equals(a, b, StringComparison.OrdinalIgnoreCase); }
         static long Now { get { return DateTimeOffset.UtcNow.ToUnixTimeSeconds(); } }
-        static JObject Err(int code) { return new JObject { ["ErrorCode"] = code }; }
+        static JObject Reply(int errorCode) { return new JObject { ["ErrorCode"] = errorCode }; }
     }
 }
