@@ -73,7 +73,7 @@ namespace FolderProtect.Tests
         /// <summary>A box is answered once it has been up for two ticks, so its modal loop is running.</summary>
         private static void AnswerBoxes()
         {
-            foreach (CustomMessageBox box in Application.OpenForms.OfType<CustomMessageBox>().Where(b => b.Visible).ToList())
+            foreach (CustomMessageBox box in VisibleForms<CustomMessageBox>())
             {
                 seen.TryGetValue(box, out int ticks);
                 seen[box] = ++ticks;
@@ -85,6 +85,16 @@ namespace FolderProtect.Tests
                 Button answer = buttons.FirstOrDefault(b => Answers.Contains(b.DialogResult)) ?? buttons[0];
                 answer.PerformClick();
             }
+        }
+
+        /// <summary>
+        /// The visible open forms of a type. The splash thread changes Application.OpenForms while a tick
+        /// reads it; such a tick gets none and the next one looks again.
+        /// </summary>
+        public static List<T> VisibleForms<T>() where T : Form
+        {
+            try { return Application.OpenForms.OfType<T>().Where(f => f.Visible).ToList(); }
+            catch (InvalidOperationException) { return new List<T>(); }
         }
 
         private static IEnumerable<Button> AllButtons(Control parent)

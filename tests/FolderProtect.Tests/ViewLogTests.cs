@@ -113,7 +113,7 @@ namespace FolderProtect.Tests
             List<string> titles = new List<string>();
             using (Timer timer = new Timer { Interval = 50 })
             {
-                timer.Tick += (s, e) => Application.OpenForms.OfType<frmPDFViewer>().Where(f => f.Visible).ToList().ForEach(f => { titles.Add(f.Text); f.Close(); });
+                timer.Tick += (s, e) => UI.VisibleForms<frmPDFViewer>().ForEach(f => { titles.Add(f.Text); f.Close(); });
                 timer.Start();
                 action();
             }
